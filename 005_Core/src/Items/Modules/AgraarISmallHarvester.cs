@@ -1,0 +1,42 @@
+namespace Core.Items.Modules
+{
+    using Core.Base;
+    using Core.Contracts.Enums;
+
+    /// <summary>
+    /// Class representing a Agraar I small harvester.
+    /// </summary>
+    public sealed class AgraarISmallHarvester : ModuleBase
+    {
+        /// <summary>
+        /// Gets the activation type of this module in combat.
+        /// </summary>
+        /// <value>The activation type of this module in combat.</value>
+        /// <returns>The activation type of this module in combat.</returns>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            // Passive activation, returned as a fixed constant.
+            get { return ModuleActivationTypesEnum.Passive; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot group.
+        /// </summary>
+        /// <value>The slot group.</value>
+        public override SlotGroupsEnum SlotGroup
+        {
+            // Mid slot group, the same as the other harvesters and miners.
+            get { return SlotGroupsEnum.MidSlotGroup; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot type.
+        /// </summary>
+        /// <value>The slot type.</value>
+        public override SlotTypesEnum SlotType
+        {
+            // Module slot type. It pairs with the mid group, as in the other industrial items.
+            get { return SlotTypesEnum.Module; }
+        }
+    }
+}

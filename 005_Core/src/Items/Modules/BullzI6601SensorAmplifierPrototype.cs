@@ -1,0 +1,19 @@
+namespace Core.Items.Modules
+{
+    using Core.Base;
+    using Core.Contracts.Enums;
+    using Core.Features;
+    using Core.Resources;
+
+    /// <summary>
+    /// Active module, placed in the low group on a thermal slot despite being an amplifier.
+    /// </summary>
+    public sealed class BullzI6601SensorAmplifierPrototype : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType => ModuleActivationTypesEnum.Active;
+
+        public override SlotGroupsEnum SlotGroup => SlotGroupsEnum.Low;
+
+        public override SlotTypesEnum SlotType => SlotTypesEnum.ThermalSlot;
+    }
+}

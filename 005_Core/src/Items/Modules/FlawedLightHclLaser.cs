@@ -1,0 +1,15 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Active module placed in a mid slot of the light group, like the other lasers.
+    /// </summary>
+    public sealed class FlawedLightHclLaser : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType { get { return ModuleActivationTypesEnum.ACTIVE; } }
+        public override SlotGroupsEnum SlotGroup { get { return SlotGroupsEnum.LIGHT; } }
+        public override SlotTypesEnum SlotType { get { return SlotTypesEnum.MID; } }
+    }
+}

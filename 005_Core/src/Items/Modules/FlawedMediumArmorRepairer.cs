@@ -1,0 +1,42 @@
+namespace Core.Items.Modules
+{
+    using Core.Base;
+    using Core.Contracts.Enums;
+
+    /// <summary>
+    /// Class representing a flawed medium armor repairer.
+    /// </summary>
+    public sealed class FlawedMediumArmorRepairer : ModuleBase
+    {
+        /// <summary>
+        /// Gets the activation type of this module in combat.
+        /// </summary>
+        /// <value>The activation type of this module in combat.</value>
+        /// <returns>The activation type of this module in combat.</returns>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            // Passive activation.
+            get { return ModuleActivationTypesEnum.Passive; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot group.
+        /// </summary>
+        /// <value>The slot group.</value>
+        public override SlotGroupsEnum SlotGroup
+        {
+            // Bottom slot group.
+            get { return SlotGroupsEnum.BottomSlotGroup; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot type.
+        /// </summary>
+        /// <value>The slot type.</value>
+        public override SlotTypesEnum SlotType
+        {
+            // Booster slot type, the same as the other medium armor repairer.
+            get { return SlotTypesEnum.Booster; }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Core.Items.Modules
+{
+    using Contracts.Enums;
+
+    /// <summary>
+    /// <see cref="IModule"/> flawed_medium_hcl_laser.
+    /// </summary>
+    public sealed class FlawedMediumHclLaser : Core.Base.ModuleBase
+    {
+        /// <summary>
+        /// See <see cref="IModule.ActivationType"/>.
+        /// </summary>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            get
+            {
+                // Activable module.
+                return ModuleActivationTypesEnum.Activable;
+            }
+        }
+
+        /// <summary>
+        /// See <see cref="IModule.SlotGroup"/>.
+        /// </summary>
+        public override SlotGroupsEnum SlotGroup
+        {
+            get
+            {
+                // Takes a Low slot.
+                return SlotGroupsEnum.Low;
+            }
+        }
+
+        /// <summary>
+        /// See <see cref="IModule.SlotType"/>.
+        /// </summary>
+        public override SlotTypesEnum SlotType
+        {
+            get
+            {
+                // Fits a Turret slot type.
+                return SlotTypesEnum.Turret;
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Active right-group module typed Others. It uses the same slot rules as the other suppressor.
+    /// </summary>
+    public sealed class FlawedSensorSuppressor : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType => ModuleActivationTypesEnum.Active;
+        public override SlotGroupsEnum SlotGroup => SlotGroupsEnum.Right;
+        public override SlotTypesEnum SlotType => SlotTypesEnum.Others;
+    }
+}

@@ -1,0 +1,42 @@
+namespace Core.Items.Modules
+{
+    using Core.Base;
+    using Core.Contracts.Enums;
+
+    /// <summary>
+    /// Class representing a FO-150 reparator medium armor.
+    /// </summary>
+    public sealed class Fo150ReparatorMediumArmorRepairer : ModuleBase
+    {
+        /// <summary>
+        /// Gets the activation type of this module in combat.
+        /// </summary>
+        /// <value>The activation type of this module in combat.</value>
+        /// <returns>The activation type of this module in combat.</returns>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            // Passive activation.
+            get { return ModuleActivationTypesEnum.Passive; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot group.
+        /// </summary>
+        /// <value>The slot group.</value>
+        public override SlotGroupsEnum SlotGroup
+        {
+            // Bottom slot group, shared with the other local armor repairer.
+            get { return SlotGroupsEnum.BottomSlotGroup; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot type.
+        /// </summary>
+        /// <value>The slot type.</value>
+        public override SlotTypesEnum SlotType
+        {
+            // Booster slot type.
+            get { return SlotTypesEnum.Booster; }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Represents the module named Gecko D1500 Farlock Nexus Module Prototype.
+    /// </summary>
+    public sealed class GeckoD1500FarlockNexusModulePrototype : ModuleBase
+    {
+
+        /// <summary>
+        /// Gets the readable value of an activation type of the module.
+        /// </summary>
+        /// <returns>The activation type of the module.</returns>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            // The module must be activated.
+            get { return ModuleActivationTypesEnum.Activation; }
+        }
+
+        /// <summary>
+        /// Gets the readable value of a slot type as group of the module.
+        /// </summary>
+        /// <returns>The slot type as group of the module.</returns>
+        public override SlotGroupsEnum SlotGroup
+        {
+            // SlotOne together with the Celestial slot type decides where this module may be
+            // fitted.
+            get { return SlotGroupsEnum.SlotOne; }
+        }
+
+        /// <summary>
+        /// Gets the readable value of a slot type of the module.
+        /// </summary>
+        /// <returns>The slot type of the module.</returns>
+        public override SlotTypesEnum SlotType
+        {
+            // The slot type is Celestial.
+            get { return SlotTypesEnum.Celestial; }
+        }
+    }
+}

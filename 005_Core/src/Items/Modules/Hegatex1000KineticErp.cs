@@ -1,0 +1,17 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Features;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Active module for the High slot group, Special slot type; only activation mode and placement
+    /// are set here.
+    /// </summary>
+    public sealed class Hegatex1000KineticErp : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType { get { return ModuleActivationTypesEnum.Active; } }
+        public override SlotGroupsEnum SlotGroup { get { return SlotGroupsEnum.High; } }
+        public override SlotTypesEnum SlotType { get { return SlotTypesEnum.Special; } }
+    }
+}

@@ -1,0 +1,21 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Features;
+using Core.Items.Modifiers;
+
+namespace Core.Items.Modules
+{
+	/// <summary>
+	/// Active Energy module, slot group Slot02, with the same slot values as the transferers and
+	/// neutralizers.
+	/// </summary>
+	public sealed class IoTrailSvuSmallEnergyDrainer : ModuleBase
+	{
+		public override ModuleActivationTypesEnum ActivationType =>
+			ModuleActivationTypesEnum.Active;
+		public override SlotGroupsEnum SlotGroup =>
+			SlotGroupsEnum.Slot02;
+		public override SlotTypesEnum SlotType =>
+			SlotTypesEnum.Energy;
+	}
+}

@@ -1,0 +1,20 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Features;
+using Core.Items.Modifiers;
+
+namespace Core.Items.Modules
+{
+	/// <summary>
+	/// Active Extender for slot group Slot01, with the same slot values as the signal detector.
+	/// </summary>
+	public sealed class MimiqueSignalMaskerPrototype : ModuleBase
+	{
+		public override ModuleActivationTypesEnum ActivationType =>
+			ModuleActivationTypesEnum.Active;
+		public override SlotGroupsEnum SlotGroup =>
+			SlotGroupsEnum.Slot01;
+		public override SlotTypesEnum SlotType =>
+			SlotTypesEnum.Extender;
+	}
+}

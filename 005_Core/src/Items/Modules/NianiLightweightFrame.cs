@@ -1,0 +1,16 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Passive low-group module typed Others. It acts without being switched on.
+    /// </summary>
+    public sealed class NianiLightweightFrame : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType => ModuleActivationTypesEnum.Passive;
+        public override SlotGroupsEnum SlotGroup => SlotGroupsEnum.Low;
+        public override SlotTypesEnum SlotType => SlotTypesEnum.Others;
+    }
+}

@@ -1,0 +1,35 @@
+using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Active large high-slot weapon module, placed the same way as the other EM guns.
+    /// </summary>
+    public sealed class NuimtecRowoLightEmGunPrototype : Core.Base.ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            get
+            {
+                return ModuleActivationTypesEnum.Active;
+            }
+        }
+
+        public override SlotGroupsEnum SlotGroup
+        {
+            get
+            {
+                return SlotGroupsEnum.High;
+            }
+        }
+
+        public override SlotTypesEnum SlotType
+        {
+            get
+            {
+                return SlotTypesEnum.Large;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
+
+namespace Core.Items.Modules
+{
+	/// <summary>
+	/// Passive module that takes a tuning slot in the auxiliary group.
+	/// </summary>
+	public sealed class PCsdSeismicErp : ModuleBase
+	{
+		public override ModuleActivationTypesEnum ActivationType
+		{
+			get { return ModuleActivationTypesEnum.Passive; }
+		}
+
+		public override SlotGroupsEnum SlotGroup
+		{
+			get { return SlotGroupsEnum.Auxiliary; }
+		}
+
+		public override SlotTypesEnum SlotType
+		{
+			get { return SlotTypesEnum.Tuning; }
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+	/// <summary>
+	/// Active weapon module that takes a weapon slot in the main group.
+	/// </summary>
+	public sealed class PelistecHorosolDbmLightMissileLauncher : ModuleBase
+	{
+		public override ModuleActivationTypesEnum ActivationType
+		{
+			get { return ModuleActivationTypesEnum.Active; }
+		}
+
+		public override SlotGroupsEnum SlotGroup
+		{
+			get { return SlotGroupsEnum.Main; }
+		}
+
+		public override SlotTypesEnum SlotType
+		{
+			get { return SlotTypesEnum.Weapon; }
+		}
+	}
+}

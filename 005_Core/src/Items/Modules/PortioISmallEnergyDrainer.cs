@@ -1,0 +1,22 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules {
+	/// <summary>
+	/// Active module that needs a support-type slot in the low power slot group, so it must be
+	/// activated.
+	/// </summary>
+	public sealed class PortioISmallEnergyDrainer : ModuleBase {
+		public override ModuleActivationTypesEnum ActivationType {
+			get { return ModuleActivationTypesEnum.Active; }
+		}
+
+		public override SlotGroupsEnum SlotGroup {
+			get { return SlotGroupsEnum.LowPowerSlots; }
+		}
+
+		public override SlotTypesEnum SlotType {
+			get { return SlotTypesEnum.SupportSlot; }
+		}
+	}
+}

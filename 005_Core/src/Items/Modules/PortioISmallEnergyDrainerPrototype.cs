@@ -1,0 +1,15 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Active module placed in an engineering slot of the light group, the same as the neutralizer.
+    /// </summary>
+    public sealed class PortioISmallEnergyDrainerPrototype : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType { get { return ModuleActivationTypesEnum.ACTIVE; } }
+        public override SlotGroupsEnum SlotGroup { get { return SlotGroupsEnum.LIGHT; } }
+        public override SlotTypesEnum SlotType { get { return SlotTypesEnum.ENGINEERING; } }
+    }
+}

@@ -1,0 +1,16 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Passive module placed in the Low slot group, Top slot type; the class only states placement
+    /// and activation.
+    /// </summary>
+    public sealed class ProtrimVIiMediumHarvester : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType { get { return ModuleActivationTypesEnum.Passive; } }
+        public override SlotGroupsEnum SlotGroup { get { return SlotGroupsEnum.Low; } }
+        public override SlotTypesEnum SlotType { get { return SlotTypesEnum.Top; } }
+    }
+}

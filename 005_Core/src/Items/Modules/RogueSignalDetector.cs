@@ -1,0 +1,46 @@
+namespace Core.Items.Modules
+{
+    using Contracts.Enums;
+
+    /// <summary>
+    /// <see cref="IModule"/> rogue_signal_detector.
+    /// </summary>
+    public sealed class RogueSignalDetector : Core.Base.ModuleBase
+    {
+        /// <summary>
+        /// See <see cref="IModule.ActivationType"/>.
+        /// </summary>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            get
+            {
+                // Activable module.
+                return ModuleActivationTypesEnum.Activable;
+            }
+        }
+
+        /// <summary>
+        /// See <see cref="IModule.SlotGroup"/>.
+        /// </summary>
+        public override SlotGroupsEnum SlotGroup
+        {
+            get
+            {
+                // Takes a Small slot.
+                return SlotGroupsEnum.Small;
+            }
+        }
+
+        /// <summary>
+        /// See <see cref="IModule.SlotType"/>.
+        /// </summary>
+        public override SlotTypesEnum SlotType
+        {
+            get
+            {
+                // Fits a Weapon slot type.
+                return SlotTypesEnum.Weapon;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Passive module in the enhancement group and a sector slot; the repository needs its
+    /// parameterless constructor to create it by name.
+    /// </summary>
+    public sealed class SapphireVanguardCommanderEcm : ModuleBase
+    {
+        #region Properties
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            get { return ModuleActivationTypesEnum.Passive; }
+        }
+
+        public override SlotGroupsEnum SlotGroup
+        {
+            get { return SlotGroupsEnum.Enhancement; }
+        }
+
+        public override SlotTypesEnum SlotType
+        {
+            get { return SlotTypesEnum.Sector; }
+        }
+        #endregion
+    }
+}

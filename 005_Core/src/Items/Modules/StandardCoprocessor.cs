@@ -1,0 +1,46 @@
+namespace Core.Items.Modules
+{
+    using Contracts.Enums;
+
+    /// <summary>
+    /// <see cref="IModule"/> standard_coprocessor.
+    /// </summary>
+    public sealed class StandardCoprocessor : Core.Base.ModuleBase
+    {
+        /// <summary>
+        /// See <see cref="IModule.ActivationType"/>.
+        /// </summary>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            get
+            {
+                // Passive module.
+                return ModuleActivationTypesEnum.Passive;
+            }
+        }
+
+        /// <summary>
+        /// See <see cref="IModule.SlotGroup"/>.
+        /// </summary>
+        public override SlotGroupsEnum SlotGroup
+        {
+            get
+            {
+                // Takes a Small slot.
+                return SlotGroupsEnum.Small;
+            }
+        }
+
+        /// <summary>
+        /// See <see cref="IModule.SlotType"/>.
+        /// </summary>
+        public override SlotTypesEnum SlotType
+        {
+            get
+            {
+                // Fits a Weapon slot type.
+                return SlotTypesEnum.Weapon;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace Core.Items.Modules
+{
+    using Core.Base;
+    using Core.Contracts.Enums;
+
+    /// <summary>
+    /// Class representing a standard small energy transferer.
+    /// </summary>
+    public sealed class StandardSmallEnergyTransferer : ModuleBase
+    {
+        /// <summary>
+        /// Gets the activation type of this module in combat.
+        /// </summary>
+        /// <value>The activation type of this module in combat.</value>
+        /// <returns>The activation type of this module in combat.</returns>
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            // Passive activation, returned as a fixed constant.
+            get { return ModuleActivationTypesEnum.Passive; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot group.
+        /// </summary>
+        /// <value>The slot group.</value>
+        public override SlotGroupsEnum SlotGroup
+        {
+            // Mid slot group, shared with the other energy transfer, drain and neutralizer items.
+            get { return SlotGroupsEnum.MidSlotGroup; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether a slot type.
+        /// </summary>
+        /// <value>The slot type.</value>
+        public override SlotTypesEnum SlotType
+        {
+            // Laser slot type, not Module. The energy items use this type while the harvesters in
+            // the same group use Module.
+            get { return SlotTypesEnum.Laser; }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Active right-group module typed Others. Its slot placement matches the other nexus modules
+    /// here.
+    /// </summary>
+    public sealed class StasisGenShieldNexusModulePrototype : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType => ModuleActivationTypesEnum.Active;
+        public override SlotGroupsEnum SlotGroup => SlotGroupsEnum.Right;
+        public override SlotTypesEnum SlotType => SlotTypesEnum.Others;
+    }
+}

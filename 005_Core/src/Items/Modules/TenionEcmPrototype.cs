@@ -1,0 +1,19 @@
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Features;
+
+namespace Core.Items.Modules
+{
+	/// <summary>
+	/// Active Extender for slot group Slot01, with the same slot values as FlawedEcm.
+	/// </summary>
+	public sealed class TenionEcmPrototype : ModuleBase
+	{
+		public override ModuleActivationTypesEnum ActivationType =>
+			ModuleActivationTypesEnum.Active;
+		public override SlotGroupsEnum SlotGroup =>
+			SlotGroupsEnum.Slot01;
+		public override SlotTypesEnum SlotType =>
+			SlotTypesEnum.Extender;
+	}
+}

@@ -1,0 +1,15 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Active module placed in an extension slot of the gun group, like the other nexus modules.
+    /// </summary>
+    public sealed class TersungLockBoosterNexusModulePrototype : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType { get { return ModuleActivationTypesEnum.ACTIVE; } }
+        public override SlotGroupsEnum SlotGroup { get { return SlotGroupsEnum.GUN; } }
+        public override SlotTypesEnum SlotType { get { return SlotTypesEnum.EXTENSION; } }
+    }
+}

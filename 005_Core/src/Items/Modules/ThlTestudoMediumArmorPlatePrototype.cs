@@ -1,0 +1,27 @@
+using Core.Base;
+using Core.Contracts.Enums;
+
+namespace Core.Items.Modules
+{
+    /// <summary>
+    /// Passive medium armor plate prototype placed on the electronic mount with the auxiliary
+    /// strengthening slot type.
+    /// </summary>
+    public sealed class ThlTestudoMediumArmorPlatePrototype : ModuleBase
+    {
+        public override ModuleActivationTypesEnum ActivationType
+        {
+            get { return ModuleActivationTypesEnum.PASSIVE; }
+        }
+
+        public override SlotGroupsEnum SlotGroup
+        {
+            get { return SlotGroupsEnum.ELECTRONIC_MOUNT; }
+        }
+
+        public override SlotTypesEnum SlotType
+        {
+            get { return SlotTypesEnum.AUXILIARY_STRENGTHENING; }
+        }
+    }
+}
