@@ -328,6 +328,7 @@ namespace PN.Telas
             this.chkMargemContribuicao.TabIndex = 14;
             this.chkMargemContribuicao.Text = "Margem de contribuição (**)";
             this.chkMargemContribuicao.UseVisualStyleBackColor = true;
+            this.chkMargemContribuicao.CheckedChanged += (sender, e) => this.tbxMargemContribuicao_KeyUp(sender, null);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x2c9, 0x1bf);
