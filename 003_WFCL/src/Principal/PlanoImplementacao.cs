@@ -126,5 +126,31 @@ namespace WFCL.Principal {
                 }
             }
         }
+
+        /// <summary>
+        /// Retorna os dados do plano de implementação no formato que set lê: uma linha do cronograma
+        /// por linha da tabela, campos separados por ';', e as marcações como True/False (em branco
+        /// vale False).
+        /// </summary>
+        public GARNERO.Implementacao get() {
+            GARNERO.Implementacao implementacao = new GARNERO.Implementacao();
+            implementacao.numMeses = this.tbxMesesImplementacao.Text;
+
+            implementacao.strCronograma = new string[this.dtPlanoImplementacao.Rows.Count];
+            for (int linha = 0; linha < this.dtPlanoImplementacao.Rows.Count; linha++) {
+                string[] campos = new string[this.dtPlanoImplementacao.Columns.Count];
+                for (int coluna = 0; coluna < campos.Length; coluna++) {
+                    object valor = this.dtPlanoImplementacao.Rows[linha][coluna];
+                    if (this.dtPlanoImplementacao.Columns[coluna].DataType == typeof(bool))
+                        campos[coluna] = (valor is bool && (bool)valor).ToString();
+                    else
+                        campos[coluna] = valor.ToString();
+                }
+                implementacao.strCronograma[linha] = String.Join(";", campos);
+            }
+
+            implementacao.strPlanoImplementacaoObs = this.tbxPlanoImplementacaoObs.Text;
+            return implementacao;
+        }
     }
 }

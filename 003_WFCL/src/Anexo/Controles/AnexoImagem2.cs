@@ -92,6 +92,7 @@ namespace WFCL.Anexo.Controles {
             if (arquivo != null && arquivo.Length > 0)
             {
                 nomeArquivo = strNomeArquivo;
+                byteImagem = arquivo;
 
                 AnexoImagem.geraArquivoImagem(arquivo, nomeArquivo, pathArquivosTemporarios + @"\" + nomeArquivo);
 

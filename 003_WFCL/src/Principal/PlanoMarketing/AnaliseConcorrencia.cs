@@ -255,6 +255,54 @@ namespace WFCL.Principal.PlanoMarketing
         }
 
         /// <summary>
+        /// Devolve os dados da tela no objeto marketing, no formato que set lê: os competidores, e
+        /// cada linha das duas tabelas com os campos separados por vírgula.
+        /// </summary>
+        public void get(ref GARNERO.Marketing marketing)
+        {
+            marketing.strAnaliseConcorrencia = tbxPMAnaliseConcorrencia.Text;
+            marketing.strAnalisePrincCompConcorrentes = arrayCompetidores;
+
+            string[] desempenho = null;
+            if (dtPMDesempenhoCompetitivo.Rows.Count > 0)
+            {
+                desempenho = new string[dtPMDesempenhoCompetitivo.Rows.Count];
+                for (int i = 0; i < dtPMDesempenhoCompetitivo.Rows.Count; i++)
+                {
+                    desempenho[i] = String.Join(",", Array.ConvertAll(dtPMDesempenhoCompetitivo.Rows[i].ItemArray, Convert.ToString));
+                }
+            }
+            marketing.strDesempenhoCompetitivo = desempenho;
+
+            retornarDadosGridAnalisePrincCompetidores(ref arrayIndicadoresEPontos);
+            marketing.strAnalisePrincCompIndicadores = arrayIndicadoresEPontos;
+        }
+
+        /// <summary>
+        /// Monta uma entrada "critério,empresa,c1,c2,…" por linha da tabela de pontos, sem a linha
+        /// Total; um ponto em branco vale 0, como no total. Sem linhas, devolve null.
+        /// </summary>
+        public void retornarDadosGridAnalisePrincCompetidores(ref string[] arrayIndicadoresPontos)
+        {
+            System.Collections.Generic.List<string> linhas = new System.Collections.Generic.List<string>();
+            foreach (DataRow dr in dtPMAnalPrincComp.Rows)
+            {
+                if (dr[0].ToString() == "Total")
+                    continue;
+
+                string[] campos = new string[dtPMAnalPrincComp.Columns.Count];
+                campos[0] = dr[0].ToString();
+                for (int i = 1; i < campos.Length; i++)
+                {
+                    campos[i] = Formulas.ConvertToInt(dr[i]).ToString();
+                }
+                linhas.Add(String.Join(",", campos));
+            }
+
+            arrayIndicadoresPontos = linhas.Count > 0 ? linhas.ToArray() : null;
+        }
+
+        /// <summary>
         /// Only the score columns are limited to whole numbers; column 0 keeps free text.
         /// </summary>
         private void dgPMAnalPrincComp_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)

@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace WFCL.Ajuda {
+    /// <summary>
+    /// Janela que mostra o texto de ajuda de um campo; o controle Ajuda preenche tbxAjuda antes de
+    /// abri-la.
+    /// </summary>
+    public partial class JanelaAjuda : Form {
+        public JanelaAjuda() {
+            InitializeComponent();
+        }
+
+        private void btFechar_Click(object sender, EventArgs e) {
+            this.Close();
+        }
+    }
+}
