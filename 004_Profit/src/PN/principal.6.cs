@@ -257,17 +257,32 @@ namespace PN
         }
 
         /// <summary>
-        /// Each row as one '#'-joined string, column by column, which the loaders split back by
-        /// position; null when the table has no rows.
+        /// Each row as one '#'-joined string, which the loaders split back by position: the
+        /// description column, then one column per product in the configured order (the order in
+        /// which a fresh form builds the product columns and ExpWord reads them, at produto + 1),
+        /// whatever order the columns took in the table. Null when the table has no rows.
         /// </summary>
-        private static string[] getLinhas(DataTable tabela)
+        private string[] getLinhas(DataTable tabela)
         {
             if (tabela.Rows.Count == 0)
                 return null;
 
+            string[] colunas = new string[tabela.Columns.Count];
+            colunas[0] = tabela.Columns[0].ColumnName;
+            if (configuracao.strProdutosServiços != null && configuracao.strProdutosServiços.Length == tabela.Columns.Count - 1)
+                configuracao.strProdutosServiços.CopyTo(colunas, 1);
+            else
+                for (int j = 1; j < colunas.Length; j++)
+                    colunas[j] = tabela.Columns[j].ColumnName;
+
             string[] linhas = new string[tabela.Rows.Count];
             for (int i = 0; i < tabela.Rows.Count; i++)
-                linhas[i] = String.Join("#", getCelulas(tabela.Rows[i], 0));
+            {
+                string[] campos = new string[colunas.Length];
+                for (int j = 0; j < colunas.Length; j++)
+                    campos[j] = tabela.Rows[i][colunas[j]].ToString();
+                linhas[i] = String.Join("#", campos);
+            }
             return linhas;
         }
 
