@@ -10,16 +10,16 @@ using System.Text;
 
 namespace Microsoft.Office.Interop.Word
 {
-    public enum WdOrientation { wdOrientPortrait = 0, wdOrientLandscape = 1 }
+    public enum WdOrientation { wdOrientLandscape = 1 }
 
     // wdGoToCell is not a constant of Word's own enum; the code calls it, so the stand-in defines it.
     public enum WdGoToItem { wdGoToLine = 3, wdGoToCell = 100 }
 
-    public enum WdParagraphAlignment { wdAlignParagraphLeft = 0, wdAlignParagraphCenter = 1, wdAlignParagraphRight = 2, wdAlignParagraphJustify = 3 }
+    public enum WdParagraphAlignment { wdAlignParagraphLeft = 0, wdAlignParagraphCenter = 1, wdAlignParagraphJustify = 3 }
 
-    public enum WdColor { wdColorAutomatic = -16777216 }
+    public enum WdColor { wdColorAutomatic = -16777216, wdColorBlue = 16711680 }
 
-    public enum WdTextureIndex { wdTextureNone = 0, wdTexture20Percent = 200 }
+    public enum WdTextureIndex { wdTexture20Percent = 200 }
 
     public class ApplicationClass
     {

@@ -1,5 +1,3 @@
-using PN.EN;
-using PN.FO;
 using System;
 using System.Windows.Forms;
 using System.Reflection;

@@ -1,6 +1,5 @@
 using System;
 using UTL;
-using Plan;
 using System.Windows.Forms;
 
 namespace PN.RN

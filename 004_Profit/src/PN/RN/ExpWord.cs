@@ -4,8 +4,6 @@ using Microsoft.Office.Interop.Word;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Resources;
-using LCK;
-using RN;
 using PN;
 using PN.RN;
 using UTL;
