@@ -22,9 +22,10 @@ namespace Core
         }
 
         /// <summary>
-        /// Points must be zero or more; the credit value is passed to the base class.
+        /// Points must be zero or more (none when left out); the credit value is passed to the
+        /// base class.
         /// </summary>
-        public ExtensionCost(Decimal value, Int32 points)
+        public ExtensionCost(Decimal value, Int32 points = 0)
             : base(value)
         {
             if (points < 0)

@@ -27,41 +27,50 @@ namespace Core.Base
         private IEnumerable<IModifier> _mods;
 
         /// <summary>
-        /// Level may be 0 to 10; complexity must be 1 or more. Conditions may be null, and
-        /// modifiers stay null until set.
+        /// Level (depth) may be 0 to 10 and is 0 when left out; complexity (tier) must be 1 or
+        /// more. Conditions may be null, and modifiers stay null until set.
         /// </summary>
-        protected internal ExtensionBase(string name, ExtensionGroupsEnum group, ushort complexity,
-                                         ushort level, IExtensionCost cost,
+        protected internal ExtensionBase(string label, ExtensionGroupsEnum group, ushort tier,
+                                         ushort depth = 0, IExtensionCost cost = null,
                                          IEnumerable<ICondition<IExtension>> conditions = null)
         {
-            if (string.IsNullOrEmpty(name))
+            if (string.IsNullOrEmpty(label))
             {
-                throw new ArgumentNullException(nameof(name));
+                throw new ArgumentNullException(nameof(label));
             }
             if (group == ExtensionGroupsEnum.None)
             {
                 throw new InvalidEnumArgumentException(nameof(group));
             }
-            if (complexity < 1)
+            if (tier < 1)
             {
-                throw new ArgumentOutOfRangeException(nameof(complexity));
+                throw new ArgumentOutOfRangeException(nameof(tier));
             }
             if (cost is null)
             {
                 throw new ArgumentNullException(nameof(cost));
             }
             // Level is unsigned, so only the upper bound needs checking.
-            if (level > 10)
+            if (depth > 10)
             {
-                throw new ArgumentOutOfRangeException(nameof(level));
+                throw new ArgumentOutOfRangeException(nameof(depth));
             }
 
-            _name = name;
+            _name = label;
             _group = group;
-            _complexity = complexity;
-            _level = level;
+            _complexity = tier;
+            _level = depth;
             _installationCost = cost;
             _conditions = conditions;
+        }
+
+        /// <summary>
+        /// Same as above, with the conditions passed one by one.
+        /// </summary>
+        protected internal ExtensionBase(string label, ExtensionGroupsEnum group, ushort tier, ushort depth,
+                                         IExtensionCost cost, params ICondition<IExtension>[] conditions)
+            : this(label, group, tier, depth, cost, (IEnumerable<ICondition<IExtension>>)conditions)
+        {
         }
 
         #region Constructors

@@ -28,18 +28,27 @@ namespace Core.Base
 		/// Features are kept lazy and are read through GetFeatures on every query, so each derived
 		/// stat below sees whatever the features hold at the time of the call.
 		/// </summary>
-		private readonly IEnumerable<LazyFeature> _lazyFeatures;
+		private IEnumerable<LazyFeature> _lazyFeatures;
 		private IEnumerable<ICondition<IExtension>> _conditions;
 		private bool _isActive;
 		private IAmmunition _loadedAmmunition;
 		private ObservableCollection<IAmmunition> _usableAmmunitions;
 
 		/// <summary>
-		/// The parameterless constructor skips every check and leaves _lazyFeatures null, so
-		/// HasFeatures and every feature-based stat throw when used on an instance made this way.
+		/// The parameterless constructor skips every check and starts with no features; a derived
+		/// module adds its own with Add.
 		/// </summary>
 		protected ModuleBase()
 		{
+			_lazyFeatures = new LazyFeature[0];
+		}
+
+		/// <summary>
+		/// Adds a feature to this module; it is kept as a lazy feature of the same type and value.
+		/// </summary>
+		protected void Add(IFeature<object> feature)
+		{
+			_lazyFeatures = _lazyFeatures.Concat(new[] { new LazyFeature(feature.GetType(), feature.Value) }).ToArray();
 		}
 
 		/// <summary>

@@ -1,7 +1,7 @@
 using Core.Base;
 using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
 using Core.Resources;
-using Core.ValueObjects;
 
 namespace Core.Extensions
 {

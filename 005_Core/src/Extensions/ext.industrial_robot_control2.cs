@@ -1,7 +1,6 @@
 using Core.Base;
 using Core.Contracts.Enums;
 using Core.Resources;
-using Core.ValueObjects;
 
 namespace Core.Extensions
 {

@@ -2,7 +2,6 @@ using Core.Contracts.Interfaces;
 using Core.Contracts.Enums;
 using System;
 using Core.Base;
-using Core.Enums;
 using Core.Resources;
 
 namespace Core.Features

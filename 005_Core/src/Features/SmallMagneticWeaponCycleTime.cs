@@ -8,7 +8,6 @@ namespace Core.Features
 	using Contracts.Enums;
 	using Contracts.Interfaces;
 
-	using Modules;
 	using Resources;
 
 	/// <summary>

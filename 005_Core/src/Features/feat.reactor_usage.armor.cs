@@ -4,7 +4,6 @@ using Core.Base;
 using Core.Contracts.Enums;
 using Core.Contracts.Interfaces;
 using Core.Resources;
-using Core.ValueObjects;
 
 namespace Core.Features
 {

@@ -2427,5 +2427,35 @@ namespace Core.Resources {
                 return ResourceManager.GetString("label_unit_u", resourceCulture);
             }
         }
+        
+        public static string description_areaBasedGeoscannerChargeLiquizit {
+            get {
+                return ResourceManager.GetString("description_areaBasedGeoscannerChargeLiquizit", resourceCulture);
+            }
+        }
+        
+        public static string description_mediumUdcSlug {
+            get {
+                return ResourceManager.GetString("description_mediumUdcSlug", resourceCulture);
+            }
+        }
+        
+        public static string description_smallIncendiarySlug {
+            get {
+                return ResourceManager.GetString("description_smallIncendiarySlug", resourceCulture);
+            }
+        }
+        
+        public static string description_smallSonicEnergyCell {
+            get {
+                return ResourceManager.GetString("description_smallSonicEnergyCell", resourceCulture);
+            }
+        }
+        
+        public static string description_smallUdcSlug {
+            get {
+                return ResourceManager.GetString("description_smallUdcSlug", resourceCulture);
+            }
+        }
     }
 }

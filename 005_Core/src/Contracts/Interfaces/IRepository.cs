@@ -1,4 +1,3 @@
-using Core.Contracts.Data;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using Core.Enums;
-using Core.Helpers;
 using Core.Base;
 using Core.Contracts.Enums;
 using Core.Features;

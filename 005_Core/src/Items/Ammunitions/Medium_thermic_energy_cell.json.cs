@@ -2,7 +2,6 @@ using Core.Base;
 using Core.Contracts.Enums;
 using Core.Contracts.Interfaces;
 using Core.Features;
-using Core.ValueObjects;
 
 namespace Core.Items.Ammunitions
 {

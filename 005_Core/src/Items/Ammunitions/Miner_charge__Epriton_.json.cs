@@ -1,7 +1,6 @@
 using Core.Base;
 using Core.Contracts.Enums;
 using Core.Contracts.Interfaces;
-using Core.ValueObjects;
 
 namespace Core.Items.Ammunitions
 {

@@ -1,4 +1,3 @@
-using Core.Enums;
 using Core.Base;
 using Core.Contracts.Enums;
 using Core.Features;

@@ -1,6 +1,5 @@
 using Core.Base;
 using Core.Contracts.Enums;
-using Core.Items.Modifiers;
 
 namespace Core.Items.Modules
 {

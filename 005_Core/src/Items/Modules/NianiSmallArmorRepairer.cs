@@ -1,7 +1,5 @@
 using Core.Base;
 using Core.Contracts.Enums;
-using Core.Expenses;
-using Core.Ships;
 
 namespace Core.Items.Modules
 {

@@ -3,7 +3,6 @@ using Core.Contracts;
 using Core.Contracts.Enums;
 using Core.Contracts.Interfaces;
 using Core.Features;
-using Core.ValueObjects;
 
 namespace Core.Items.Modules
 {

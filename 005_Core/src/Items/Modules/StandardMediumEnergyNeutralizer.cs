@@ -1,7 +1,6 @@
 using Core.Base;
 using Core.Contracts.Enums;
 using Core.Features;
-using Core.Items.Modifiers;
 
 namespace Core.Items.Modules
 {

@@ -1,0 +1,14 @@
+namespace Core.Contracts.Enums
+{
+    public enum AgentAttributesEnum
+    {
+        NotDefined,
+        Economics,
+        INDUSTRY,
+        Mechatronics,
+        Politics,
+        Research,
+        Tactics,
+        Industry,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Core.Contracts.Enums
+{
+    /// <summary>
+    /// Members are the element names of robots.xml (parsed by name with Enum.Parse).
+    /// </summary>
+    public enum FactionsEnum
+    {
+        Nuimqol,
+        Pelistal,
+        Thelodica,
+        Industrial,
+    }
+}

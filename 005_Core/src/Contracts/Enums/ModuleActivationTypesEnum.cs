@@ -1,0 +1,32 @@
+namespace Core.Contracts.Enums
+{
+    public enum ModuleActivationTypesEnum
+    {
+        None,
+        Always,
+        WhenActive,
+        Active,
+        Reactive,
+        Interactive,
+        Passive,
+        System,
+        ACTIVE,
+        INPASSIVE,
+        Permanent,
+        Пассивный,
+        Module,
+        OnlyActivable,
+        PASSIVE,
+        Activable,
+        Activation,
+        Upgrading,
+        Активный,
+        Activated,
+        Toggle,
+        Passiv,
+        Enhancer,
+        Both,
+        AlwaysOn,
+        Turnable,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Core.Contracts.Enums
+{
+    public enum SizesEnum
+    {
+        None,
+    }
+}
