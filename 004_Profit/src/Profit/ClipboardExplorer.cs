@@ -2,7 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Threading;
 
-using Profit.Core.Contracts.Interfaces;
+using Core;
+using Core.Contracts.Interfaces;
+using Profit.Services;
 using Profit.Resources;
 using System.Threading;
 using System.Diagnostics;
@@ -132,7 +134,7 @@ namespace Profit
       Clipboard.Clear();
       _ignore = null;
 
-      return text.ToFitting();
+      return new TextFittingImporter().Import(text, Repository.Default);
     }
 
     #region Events

@@ -10,10 +10,10 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using Profit.Core;
-using Profit.Core.Base;
-using Profit.Core.Contracts.Enums;
-using Profit.Core.Contracts.Interfaces;
+using Core;
+using Core.Base;
+using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
 using Profit.Services;
 
 namespace Profit
@@ -225,11 +225,11 @@ namespace Profit
         {
             if (module == null || !module.CanHaveAmmunitions || module.UsableAmmunitions != null) return;
 
-            var ammoType = module.Features.Where(f => f.FeatureType == FeaturesEnum.Ammo).FirstOrDefault();
+            var ammoType = module.Features.Where(f => f.FeatureType == FeaturesEnum.AmmunitionType).FirstOrDefault();
             if (ammoType == null)
                 return;
 
-            // The ammo feature's value is read as an AmmunitionTypesEnum.
+            // The ammunition type feature's value is read as an AmmunitionTypesEnum.
             var ammunitions = Repository.Default.Ammunitions.Where(a => a.Type == (AmmunitionTypesEnum)ammoType.Value);
             if (!ammunitions.Any())
                 return;

@@ -1,6 +1,8 @@
 using System;
 
-using Profit.Core.Contracts.Interfaces;
+using Core;
+using Core.Contracts.Interfaces;
+using Profit.Services;
 using Profit.Resources;
 
 namespace Profit
@@ -55,7 +57,7 @@ namespace Profit
         // Null or empty text gives null without attempting a conversion. Callers must therefore
         // check for null as well as catch ConversionFailureException.
         if (!string.IsNullOrEmpty(_content))
-            return _content.ToFitting();
+            return new TextFittingImporter().Import(_content, Repository.Default);
 
         return null;
       }

@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Cache;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Xml;
 using System.Xml.XPath;
@@ -32,6 +33,15 @@ namespace Profit
         }
 
 
+
+        /// <summary>
+        /// Runs CheckNewVersion off the calling thread, so startup is not held up by the feed
+        /// request; NewVersionAvailable is then raised on that other thread.
+        /// </summary>
+        public Task SearchNewVersion(Version currentVersion)
+        {
+            return Task.Factory.StartNew(() => CheckNewVersion(currentVersion), TaskCreationOptions.LongRunning);
+        }
 
         public void CheckNewVersion(Version currentVersion)
         {

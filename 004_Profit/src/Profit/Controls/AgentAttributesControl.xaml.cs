@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using Profit.Core.Contracts.Interfaces;
+using Core.Contracts.Interfaces;
 using Profit.Resources;
 
 namespace Profit.Controls

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 
-using Profit.Core.Contracts.Interfaces;
+using Core.Contracts.Interfaces;
 
 namespace Profit.Controls
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Data;
 
-using Profit.Core.Contracts.Enums;
+using Core.Contracts.Enums;
 using Profit.Resources;
 
 namespace Profit.Converters

@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Data;
-using Profit.Core.Contracts.Enums;
+using Core.Contracts.Enums;
 
 namespace Profit.Converters
 {

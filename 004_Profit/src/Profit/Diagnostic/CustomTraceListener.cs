@@ -28,6 +28,11 @@ namespace Profit.Diagnostic
 		private ReaderWriterLockSlim _lock;
 		private Boolean _disposed;
 
+		/// <summary>
+		/// Raised after each trace event is written, for the recent events panel.
+		/// </summary>
+		public event EventHandler<TraceEventArgs> NewEvent;
+
 		public CustomTraceListener(String filename, Boolean rename)
 		{
 			// The exception's parameter name is the filename value itself, which is empty or null
@@ -115,13 +120,15 @@ namespace Profit.Diagnostic
 		{
 			if (_disposed) return;
 
+			String message = null;
 			_lock.TryEnterWriteLock(LOCK_TIMEOUT);
 			try
 			{
 				WriteHeader(eventCache, eventType, source);
 				// A null args array writes format verbatim, so braces in a plain message are not
 				// parsed as placeholders.
-				WriteLine(args == null ? format : String.Format(CultureInfo.InvariantCulture, format, args));
+				message = args == null ? format : String.Format(CultureInfo.InvariantCulture, format, args);
+				WriteLine(message);
 			}
 			catch
 			{
@@ -133,6 +140,11 @@ namespace Profit.Diagnostic
 					_lock.ExitWriteLock();
 				// ReSharper restore RedundantIfElseBlock
 			}
+
+			// Raised outside the lock: the handler may wait for the UI thread, which may be tracing too.
+			var handler = NewEvent;
+			if (handler != null)
+				handler(this, new TraceEventArgs(DateTime.Now, eventType, source, message ?? format));
 		}
 
 		public override void TraceEvent(TraceEventCache eventCache, String source, TraceEventType eventType, Int32 id)

@@ -9,6 +9,7 @@ namespace Profit.Services
     using System.Runtime.Caching;
     using System.Xml.XPath;
 
+    using Core;
     using Core.Base;
     using Core.Contracts.Interfaces;
 
@@ -22,14 +23,14 @@ namespace Profit.Services
         #region Constants
 
         /// <summary>
-        /// Path to agents file
+        /// Name of the agents file, in the folder of the PathAgents setting
         /// </summary>
-        private const string FILEPATH_AGENTS = ".\\agents.xml";
+        private const string FILEPATH_AGENTS = "agents.xml";
 
         /// <summary>
-        /// Path to fittings file
+        /// Name of the fittings file, in the folder of the PathFittings setting
         /// </summary>
-        private const string FILEPATH_FITTINGS = ".\\fittings.xml";
+        private const string FILEPATH_FITTINGS = "fittings.xml";
 
         #endregion Constants
 
@@ -44,6 +45,11 @@ namespace Profit.Services
         /// list of ship configurations
         /// </summary>
         static ObservableCollection<IFitting> _fittings = null;
+
+        /// <summary>
+        /// The catalogue of robots, modules and ammunitions
+        /// </summary>
+        private static readonly DefaultRepository _default = new DefaultRepository();
 
         private static readonly XPathDocument ModulesDocument;
         private static readonly XPathDocument RobotsDocument;
@@ -69,7 +75,7 @@ namespace Profit.Services
             _agents = new ObservableCollection<IAgent>();
 
             // load agents
-            _agents.Load(FILEPATH_AGENTS);
+            _agents.Load(AgentsFile);
 
             ModulesAssembly = Assembly.GetAssembly(typeof(ModuleBase));
             RobotsAssembly = Assembly.GetAssembly(typeof(RobotBase));
@@ -262,11 +268,38 @@ namespace Profit.Services
         }
 
         /// <summary>
+        /// Loads a module of the catalogue from a fitting line, "module name" or "module name,
+        /// ammunition name". Returns null for an unknown module; an unknown ammunition leaves the
+        /// module unloaded.
+        /// </summary>
+        /// <param name="value"></param>
+        /// <returns></returns>
+        public static IModule GetModule(string value)
+        {
+            if (string.IsNullOrEmpty(value)) return null;
+
+            var parts = value.Split(new[] { ',' }, 2);
+            var module = Default.LoadByName<IModule>(parts[0].Trim());
+            if (module == null) return null;
+
+            if (module.CanHaveAmmunitions)
+            {
+                module.LoadUsableAmmunitions();
+                if (parts.Length > 1 && module.UsableAmmunitions != null)
+                {
+                    module.Ammunitions = module.UsableAmmunitions.FirstOrDefault(a => string.Equals(a.Name, parts[1].Trim(), StringComparison.InvariantCultureIgnoreCase));
+                }
+            }
+
+            return module;
+        }
+
+        /// <summary>
         /// Saves the agents to disk
         /// </summary>
         public static void SaveAgents()
         {
-            Agents.Save(FILEPATH_AGENTS);
+            Agents.Save(AgentsFile);
         }
 
         /// <summary>
@@ -279,20 +312,40 @@ namespace Profit.Services
             // the file is left as it is.
             if (_fittings == null) return;
 
-            _fittings.Save(FILEPATH_FITTINGS);
+            _fittings.Save(FittingsFile);
 
             if (reload)
             {
                 // A reload swaps in new instances. Any references to the old fittings that are
                 // held elsewhere no longer belong to the collection.
                 _fittings.Clear();
-                _fittings.Load(FILEPATH_FITTINGS);
+                _fittings.Load(FittingsFile);
             }
         }
 
         #endregion Methods
 
         #region Properties
+
+        /// <summary>
+        /// The catalogue of robots, modules and ammunitions
+        /// </summary>
+        public static DefaultRepository Default { get { return _default; } }
+
+        /// <summary>
+        /// The agents file, in the folder the settings name ("." when unset)
+        /// </summary>
+        internal static string AgentsFile { get { return Path.Combine(FolderOf(Profit.Properties.Settings.Default.PathAgents), FILEPATH_AGENTS); } }
+
+        /// <summary>
+        /// The fittings file, in the folder the settings name ("." when unset)
+        /// </summary>
+        internal static string FittingsFile { get { return Path.Combine(FolderOf(Profit.Properties.Settings.Default.PathFittings), FILEPATH_FITTINGS); } }
+
+        private static string FolderOf(string path)
+        {
+            return string.IsNullOrEmpty(path) ? "." : path;
+        }
 
         /// <summary>
         /// List of loaded agents
@@ -308,7 +361,7 @@ namespace Profit.Services
             if (_fittings == null)
             {
                 _fittings = new ObservableCollection<IFitting>();
-                _fittings.Load(FILEPATH_FITTINGS);
+                _fittings.Load(FittingsFile);
             }
 
             // return fittings

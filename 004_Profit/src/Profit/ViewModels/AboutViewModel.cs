@@ -1,6 +1,6 @@
 using Profit.Views.Interfaces;
 using System.Threading.Tasks;
-using Profit.Core.Contracts;
+using Core.Contracts;
 
 namespace Profit.ViewModels
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq.Expressions;
 using System.Windows.Input;
-using Profit.Core.Contracts.Interfaces;
+using Core.Contracts.Interfaces;
 using Profit.Views.Interfaces;
 
 namespace Profit.ViewModels
@@ -15,6 +15,7 @@ namespace Profit.ViewModels
 		private readonly ObservableCollection<IFitting> _fittings;
 		private IFitting _selectedFitting;
 		private readonly ICommand _deleteFittingCommand;
+		private readonly ICommand _exportFittingCommand;
 
 		public FittingsViewModel(IFittingsView view) : base(view)
 		{
@@ -31,6 +32,22 @@ namespace Profit.ViewModels
 		{
 			_fittings = fittings;
 			_deleteFittingCommand = deleteFittingCommand;
+		}
+
+		/// <summary>
+		/// Also hands the list the command that exports a fitting to the clipboard.
+		/// </summary>
+		public FittingsViewModel(IFittingsView view,
+		                         ObservableCollection<IFitting> fittings,
+		                         ICommand deleteFittingCommand,
+		                         ICommand exportFittingCommand) : this(view, fittings, deleteFittingCommand)
+		{
+			_exportFittingCommand = exportFittingCommand;
+		}
+
+		public ICommand ExportFittingCommand
+		{
+			get { return _exportFittingCommand; }
 		}
 
 		public ICommand DeleteFittingCommand

@@ -11,9 +11,8 @@ namespace Profit.ViewModels
 	using System.Text;
 	using System.Windows;
 	using System.Windows.Input;
-	using Profit.Core;
-	using Profit.Core.Contracts;
-    using Profit.Core.Contracts.Interfaces;
+	using Core;
+    using Core.Contracts.Interfaces;
     using Profit.Diagnostic;
 	using Profit.Resources;
 	using Profit.Services;
@@ -62,7 +61,8 @@ namespace Profit.ViewModels
 			SetViewTitle();
 
 			view.Closing += OnMainViewClosing;
-			_updateChecker = new UpdateChecker(NEW_VERSION_URL);
+			// The feed address is a setting; the constant stands when it is empty.
+			_updateChecker = new UpdateChecker(String.IsNullOrEmpty(Properties.Settings.Default.NewVersionUrl) ? NEW_VERSION_URL : Properties.Settings.Default.NewVersionUrl);
 			// The update checker may raise this event from any thread, so the confirmation dialog
 			// is run through the view's dispatcher.
 			_updateChecker.NewVersionAvailable += (s, e) => view.Dispatcher.Invoke(new ActionDelegate<NewVersionAvailableEventArgs>(ShowDownloadNewVersionConfirmation), e);
