@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using RN = PN.RN;
-using GARNERO = PN.GARNERO;
 using System.ServiceModel;
-using UTL = PN.UTL;
 using System.Xml.XPath;
 using System.Collections.Generic;
 

@@ -3,8 +3,6 @@ using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Data;
 using System.Windows.Forms;
-using Grid;
-using RV2 = PN.ReportsV2;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace PN

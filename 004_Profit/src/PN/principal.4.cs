@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using UTL;
 using PN.Telas;
-using PN.Objetos;
 
 namespace PN
 {

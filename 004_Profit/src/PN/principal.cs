@@ -1,5 +1,4 @@
 using GARNERO;
-using RN;
 using System;
 using System.Data;
 using System.IO;
@@ -22,6 +21,17 @@ namespace PN
         DataTable dtICMS = new DataTable("ICMS");
         DataSet dsCustoVariavel = new DataSet();
         DataGridViewCellStyle dataGridViewCellStyleNumero = new DataGridViewCellStyle();
+        // Path of the open .pn file; null until a plan is opened or saved.
+        string caminhoArquivo;
+        // Set by vde(); read by principal_FormClosing.
+        bool expirou;
+        // Product list before the last configuration change, used to realign the per-product values.
+        string[] produtoServicoAnterior;
+        // Attachments of the loaded plan (organogram and layout), handed to the attachment controls.
+        string nomeArquivoOrganograma;
+        byte[] organogramaFuncional;
+        string nomeArquivoLayout;
+        byte[] arquivoLayout;
 
 
         /// <summary>

@@ -2,15 +2,13 @@ using System;
 using System.Windows.Forms;
 
 #region References
-using RN;
-using LCK;
 using System.Data;
 using System.Xml.Serialization;
 using GARNERO;
 using UTL;
 #endregion
 
-namespace ZENDAVIO
+namespace PN
 {
 	public partial class principal : Form
 	{

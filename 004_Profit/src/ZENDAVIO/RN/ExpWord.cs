@@ -1,9 +1,8 @@
 using System;
 using Microsoft.Office.Interop.Word;
-using Microsoft.Reporting.WinForms;
 using System.Windows.Forms;
 
-namespace ZENDAVIO.RN
+namespace PN.RN
 {
     public partial class ExpWord
     {
