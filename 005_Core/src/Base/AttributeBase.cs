@@ -1,11 +1,12 @@
 using Core.Contracts.Enums;
+using Core.Contracts.Interfaces;
 
 namespace Core.Base
 {
     /// <summary>
     /// An agent attribute: a localized name, its kind and a level.
     /// </summary>
-    public abstract class AttributeBase
+    public abstract class AttributeBase : IAgentAttribute
     {
         private readonly string _name;
         private readonly AgentAttributesEnum _attribute;
@@ -23,7 +24,7 @@ namespace Core.Base
             get { return _name; }
         }
 
-        public AgentAttributesEnum Attribute
+        public AgentAttributesEnum Type
         {
             get { return _attribute; }
         }

@@ -9,6 +9,9 @@ namespace Core.Contracts.Enums
         Politics,
         Research,
         Tactics,
-        Industry,
+        /// <summary>
+        /// Same attribute as INDUSTRY, under the name the WPF program reads.
+        /// </summary>
+        Industry = INDUSTRY,
     }
 }
