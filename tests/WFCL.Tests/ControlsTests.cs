@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GARNERO;
+using WFCL.Ajuda;
+using WFCL.Anexo.Controles;
+using WFCL.Principal;
+using Xunit;
+
+namespace WFCL.Tests
+{
+    public class ControlsTests
+    {
+        // A21: the help button opens the help window with the text of the control's topic.
+        [Fact]
+        public void HelpButtonShowsTheTopicsText()
+        {
+            WFCL.Ajuda.Ajuda ajuda = new WFCL.Ajuda.Ajuda();
+            using (WinForms.Host(ajuda))
+            {
+                ajuda.CodigoAjuda = TextoAjuda.TipoAjuda.AjudaPlanoImplementacao;
+                string texto = null;
+                JanelaAjuda janela = WinForms.ClickAndHandle<JanelaAjuda>(ajuda, "btAjuda", j => texto = j.tbxAjuda.Text);
+                Assert.NotNull(janela);
+                Assert.Equal(TextoAjuda.getTexto(TextoAjuda.TipoAjuda.AjudaPlanoImplementacao), texto);
+                Assert.StartsWith("Plano de implementação", texto);
+            }
+        }
+
+        // A10: Gerar builds one column per month; the schedule is saved and loaded back as ';' lines.
+        [Fact]
+        public void GeneratedImplementationPlanRoundTrips()
+        {
+            PlanoImplementacao plano = new PlanoImplementacao();
+            using (WinForms.Host(plano))
+            {
+                WinForms.Field<TextBox>(plano, "tbxMesesImplementacao").Text = "3";
+                WinForms.Click(plano, "btGerarPlanoImplementacao");
+                DataTable tabela = (DataTable)WinForms.Field<DataGridView>(plano, "dgPlanoImplementacao").DataSource;
+                Assert.Equal(new[] { "Atividade", "Responsável", "Já existente", "1º mês", "2º mês", "3º mês" },
+                    tabela.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+
+                DataRow linha = tabela.NewRow();
+                linha["Atividade"] = "Reforma";
+                linha["Responsável"] = "Sócio";
+                linha["2º mês"] = true;
+                tabela.Rows.Add(linha);
+                WinForms.Field<TextBox>(plano, "tbxPlanoImplementacaoObs").Text = "obs";
+
+                Implementacao salvo = plano.get();
+                Assert.Equal("3", salvo.numMeses);
+                Assert.Equal(new[] { "Reforma;Sócio;False;False;True;False" }, salvo.strCronograma);
+
+                PlanoImplementacao outro = new PlanoImplementacao();
+                using (WinForms.Host(outro))
+                {
+                    outro.set(salvo);
+                    Implementacao relido = outro.get();
+                    Assert.Equal(salvo.strCronograma, relido.strCronograma);
+                    Assert.Equal("obs", relido.strPlanoImplementacaoObs);
+                }
+            }
+        }
+
+        // A6 (risks): the risk rows and comment come back; the grid's empty new row is not a risk.
+        [Fact]
+        public void RiskPlanRoundTrips()
+        {
+            PlanoRisco controle = new PlanoRisco();
+            using (WinForms.Host(controle))
+            {
+                PlanoRiscoGARNERO plano = new PlanoRiscoGARNERO
+                {
+                    riscos = new List<Risco>
+                    {
+                        new Risco { descricao = "Inadimplência", causas = "Crise", probabilidadeOcorrencia = "Alta", nivelImpacto = "Médio", respostaRisco = "Seguro" },
+                        new Risco { descricao = "Concorrência", causas = "Preço", probabilidadeOcorrencia = "Baixa", nivelImpacto = "Alto", respostaRisco = "Fidelizar" },
+                    },
+                    comentarioRisco = "Revisar",
+                };
+                controle.set(plano);
+                PlanoRiscoGARNERO lido = controle.get();
+                Assert.Equal(new[] { "Inadimplência/Crise/Alta/Médio/Seguro", "Concorrência/Preço/Baixa/Alto/Fidelizar" },
+                    lido.riscos.Select(r => r.descricao + "/" + r.causas + "/" + r.probabilidadeOcorrencia + "/" + r.nivelImpacto + "/" + r.respostaRisco));
+                Assert.Equal("Revisar", lido.comentarioRisco);
+            }
+        }
+
+        // A9: a loaded logo is kept (bytes and name) and written to the temporary folder; Excluir removes both.
+        [Fact]
+        public void LoadedImageIsKeptUntilRemoved()
+        {
+            AnexoImagem2 anexo = new AnexoImagem2();
+            using (WinForms.Host(anexo))
+            {
+                byte[] bytes = { 137, 80, 78, 71 };
+                string nome = "logo-" + Guid.NewGuid().ToString("N") + ".png";
+                string arquivo = WinForms.Field<string>(anexo, "pathArquivosTemporarios") + @"\" + nome;
+
+                anexo.carregarArquivo(bytes, nome);
+                Assert.Equal(nome, anexo.NomeArquivo);
+                Assert.Equal(bytes, anexo.ByteImagem);
+                Assert.Equal(bytes, File.ReadAllBytes(arquivo));
+                Assert.Single(WinForms.Field<ListView>(anexo, "lvArquivo").Items);
+                Assert.True(WinForms.Field<Button>(anexo, "btExcluir").Visible);
+
+                WinForms.Click(anexo, "btExcluir");
+                Assert.False(File.Exists(arquivo));
+                Assert.Null(anexo.NomeArquivo);
+                Assert.Null(anexo.ByteImagem);
+                Assert.Empty(WinForms.Field<ListView>(anexo, "lvArquivo").Items);
+            }
+        }
+
+        // A9: attaching a file whose name is taken in the temporary folder numbers the copy.
+        [Fact]
+        public void AttachingATakenNameNumbersTheCopy()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "anexo-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            string origem = Path.Combine(pasta, "origem.png");
+            File.WriteAllBytes(origem, new byte[] { 1, 2, 3 });
+            File.WriteAllBytes(pasta + @"\foto.png", new byte[] { 9 });
+            try
+            {
+                MethodInfo anexar = typeof(AnexoImagem2).Assembly.GetType("WFCL.Anexo.AnexoImagem").GetMethod("Anexar");
+                object[] argumentos = { origem, pasta, "foto.png" };
+                byte[] copia = (byte[])anexar.Invoke(null, argumentos);
+                Assert.Equal("foto1.png", argumentos[2]);
+                Assert.Equal(new byte[] { 1, 2, 3 }, copia);
+                Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(pasta + @"\foto.png"));
+            }
+            finally
+            {
+                foreach (string f in Directory.GetFiles(Path.GetDirectoryName(pasta), Path.GetFileName(pasta) + "*"))
+                    File.Delete(f);
+                Directory.Delete(pasta, true);
+            }
+        }
+    }
+}
