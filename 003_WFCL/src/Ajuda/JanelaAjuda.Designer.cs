@@ -36,7 +36,7 @@ namespace WFCL.Ajuda {
             this.tbxAjuda.ReadOnly = true;
             this.tbxAjuda.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tbxAjuda.Size = new System.Drawing.Size(496, 306);
-            this.tbxAjuda.TabIndex = 0;
+            this.tbxAjuda.TabIndex = 1;
             // 
             // btFechar
             // 
@@ -46,7 +46,7 @@ namespace WFCL.Ajuda {
             this.btFechar.Location = new System.Drawing.Point(433, 326);
             this.btFechar.Name = "btFechar";
             this.btFechar.Size = new System.Drawing.Size(75, 23);
-            this.btFechar.TabIndex = 1;
+            this.btFechar.TabIndex = 0;
             this.btFechar.Text = "Fechar";
             this.btFechar.UseVisualStyleBackColor = false;
             this.btFechar.Click += new System.EventHandler(this.btFechar_Click);
