@@ -316,40 +316,40 @@ namespace PN
             this.UcPlanoImplementacao = new WFCL.Principal.PlanoImplementacao();
             this.tabPlanoRisco = new System.Windows.Forms.TabPage();
             this.UcPlanoRisco = new WFCL.Principal.PlanoRisco();
-            this.mainMenu = new System.Windows.Forms.MainMenu();
-            this.mIArquivo = new System.Windows.Forms.MenuItem();
-            this.mINovo = new System.Windows.Forms.MenuItem();
-            this.mIAbrir = new System.Windows.Forms.MenuItem();
-            this.mISalvar = new System.Windows.Forms.MenuItem();
-            this.mISalvarComo = new System.Windows.Forms.MenuItem();
-            this.mISeparador1 = new System.Windows.Forms.MenuItem();
-            this.mIAjustarConfig = new System.Windows.Forms.MenuItem();
-            this.mISeparador2 = new System.Windows.Forms.MenuItem();
-            this.miSair = new System.Windows.Forms.MenuItem();
-            this.miRelatorios = new System.Windows.Forms.MenuItem();
-            this.miFluxoCaixaMeses = new System.Windows.Forms.MenuItem();
-            this.miFcMesesProvavel = new System.Windows.Forms.MenuItem();
-            this.miFcMesesOtimista = new System.Windows.Forms.MenuItem();
-            this.miFcMesesPessimista = new System.Windows.Forms.MenuItem();
-            this.miFluxoCaixaAnos = new System.Windows.Forms.MenuItem();
-            this.miPeriodoPlanejamentoProvavel = new System.Windows.Forms.MenuItem();
-            this.miPeriodoPlanejamentoOtimista = new System.Windows.Forms.MenuItem();
-            this.miPeriodoPlanejamentoPessimista = new System.Windows.Forms.MenuItem();
-            this.miSeparador3 = new System.Windows.Forms.MenuItem();
-            this.miVPL = new System.Windows.Forms.MenuItem();
-            this.miTIR = new System.Windows.Forms.MenuItem();
-            this.miTR = new System.Windows.Forms.MenuItem();
-            this.miPayBack = new System.Windows.Forms.MenuItem();
-            this.miBreakEven = new System.Windows.Forms.MenuItem();
-            this.miFerramentas = new System.Windows.Forms.MenuItem();
-            this.menuItem2 = new System.Windows.Forms.MenuItem();
-            this.menuItem4 = new System.Windows.Forms.MenuItem();
-            this.menuCheckList = new System.Windows.Forms.MenuItem();
-            this.miSeparador4 = new System.Windows.Forms.MenuItem();
-            this.mIConversorTaxas = new System.Windows.Forms.MenuItem();
-            this.miInterpretacaoIndicadores = new System.Windows.Forms.MenuItem();
-            this.miAjuda = new System.Windows.Forms.MenuItem();
-            this.miSobre = new System.Windows.Forms.MenuItem();
+            this.mainMenu = new System.Windows.Forms.MenuStrip();
+            this.mIArquivo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mINovo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mIAbrir = new System.Windows.Forms.ToolStripMenuItem();
+            this.mISalvar = new System.Windows.Forms.ToolStripMenuItem();
+            this.mISalvarComo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mISeparador1 = new System.Windows.Forms.ToolStripSeparator();
+            this.mIAjustarConfig = new System.Windows.Forms.ToolStripMenuItem();
+            this.mISeparador2 = new System.Windows.Forms.ToolStripSeparator();
+            this.miSair = new System.Windows.Forms.ToolStripMenuItem();
+            this.miRelatorios = new System.Windows.Forms.ToolStripMenuItem();
+            this.miFluxoCaixaMeses = new System.Windows.Forms.ToolStripMenuItem();
+            this.miFcMesesProvavel = new System.Windows.Forms.ToolStripMenuItem();
+            this.miFcMesesOtimista = new System.Windows.Forms.ToolStripMenuItem();
+            this.miFcMesesPessimista = new System.Windows.Forms.ToolStripMenuItem();
+            this.miFluxoCaixaAnos = new System.Windows.Forms.ToolStripMenuItem();
+            this.miPeriodoPlanejamentoProvavel = new System.Windows.Forms.ToolStripMenuItem();
+            this.miPeriodoPlanejamentoOtimista = new System.Windows.Forms.ToolStripMenuItem();
+            this.miPeriodoPlanejamentoPessimista = new System.Windows.Forms.ToolStripMenuItem();
+            this.miSeparador3 = new System.Windows.Forms.ToolStripSeparator();
+            this.miVPL = new System.Windows.Forms.ToolStripMenuItem();
+            this.miTIR = new System.Windows.Forms.ToolStripMenuItem();
+            this.miTR = new System.Windows.Forms.ToolStripMenuItem();
+            this.miPayBack = new System.Windows.Forms.ToolStripMenuItem();
+            this.miBreakEven = new System.Windows.Forms.ToolStripMenuItem();
+            this.miFerramentas = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuCheckList = new System.Windows.Forms.ToolStripMenuItem();
+            this.miSeparador4 = new System.Windows.Forms.ToolStripSeparator();
+            this.mIConversorTaxas = new System.Windows.Forms.ToolStripMenuItem();
+            this.miInterpretacaoIndicadores = new System.Windows.Forms.ToolStripMenuItem();
+            this.miAjuda = new System.Windows.Forms.ToolStripMenuItem();
+            this.miSobre = new System.Windows.Forms.ToolStripMenuItem();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.exportWordDialog = new System.Windows.Forms.SaveFileDialog();
@@ -2149,6 +2149,8 @@ namespace PN
             this.dgPFTributoFaturamento.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgPFTributoFaturamento.RowHeadersWidth = 20;
             this.dgPFTributoFaturamento.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Descricao", DataPropertyName = "Descricao", HeaderText = "Tributo", Width = 150 });
+            this.dgPFTributoFaturamento.AllowUserToAddRows = false;
+            this.dgPFTributoFaturamento.AllowUserToDeleteRows = false;
             this.dgPFTributoFaturamento.DataMember = "TributoFaturamento";
             this.dgPFTributoFaturamento.DataSource = this.tributos;
             this.dgPFTributoFaturamento.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgPFTributoFaturamento_EditingControlShowing);
@@ -2187,6 +2189,8 @@ namespace PN
             this.dgPFTFBaseCalculo.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 3", DataPropertyName = "Ano 3", HeaderText = "Ano 3", Width = 70 });
             this.dgPFTFBaseCalculo.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 4", DataPropertyName = "Ano 4", HeaderText = "Ano 4", Width = 70 });
             this.dgPFTFBaseCalculo.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 5", DataPropertyName = "Ano 5", HeaderText = "Ano 5", Width = 70 });
+            this.dgPFTFBaseCalculo.AllowUserToAddRows = false;
+            this.dgPFTFBaseCalculo.AllowUserToDeleteRows = false;
             this.dgPFTFBaseCalculo.DataMember = "dtDeducao";
             this.dgPFTFBaseCalculo.DataSource = this.tributos;
             this.dgPFTFBaseCalculo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.somenteDoubleGridView_EditingControlShowing);
@@ -2693,6 +2697,8 @@ namespace PN
             this.grdPFTLDeducaoBaseCalculo.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 3", DataPropertyName = "Ano 3", HeaderText = "Ano 3", Width = 90 });
             this.grdPFTLDeducaoBaseCalculo.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 4", DataPropertyName = "Ano 4", HeaderText = "Ano 4", Width = 90 });
             this.grdPFTLDeducaoBaseCalculo.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 5", DataPropertyName = "Ano 5", HeaderText = "Ano 5", Width = 90 });
+            this.grdPFTLDeducaoBaseCalculo.AllowUserToAddRows = false;
+            this.grdPFTLDeducaoBaseCalculo.AllowUserToDeleteRows = false;
             this.grdPFTLDeducaoBaseCalculo.DataMember = "dtDeducao2";
             this.grdPFTLDeducaoBaseCalculo.DataSource = this.tributos;
             this.grdPFTLDeducaoBaseCalculo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.grdPFTLDeducaoBaseCalculo_EditingControlShowing);
@@ -2746,6 +2752,8 @@ namespace PN
             this.dgPFinReceitaVendas.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dc60dias", DataPropertyName = "dc60dias", HeaderText = "60 dias (%)", Width = 80 });
             this.dgPFinReceitaVendas.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dc90dias", DataPropertyName = "dc90dias", HeaderText = "90 dias (%)", Width = 80 });
             this.dgPFinReceitaVendas.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dc120dias", DataPropertyName = "dc120dias", HeaderText = "120 dias (%)", Width = 80 });
+            this.dgPFinReceitaVendas.AllowUserToAddRows = false;
+            this.dgPFinReceitaVendas.AllowUserToDeleteRows = false;
             this.dgPFinReceitaVendas.DataMember = "tbReceitasVendasI";
             this.dgPFinReceitaVendas.DataSource = this.dsPFEstimativaFaturamento;
             this.dgPFinReceitaVendas.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgPFinReceitaVendas_EditingControlShowing);
@@ -2798,6 +2806,8 @@ namespace PN
             this.dgPFinSerieUniforme.RowHeadersWidth = 20;
             this.dgPFinSerieUniforme.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dcProdServUni", DataPropertyName = "dcProdServUni", HeaderText = "Produto/serviço", Width = 220, ReadOnly = true });
             this.dgPFinSerieUniforme.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dcQtdUniforme", DataPropertyName = "dcQtdUniforme", HeaderText = "Quantidade/mês", Width = 120 });
+            this.dgPFinSerieUniforme.AllowUserToAddRows = false;
+            this.dgPFinSerieUniforme.AllowUserToDeleteRows = false;
             this.dgPFinSerieUniforme.DataMember = "tdSerieUniforme";
             this.dgPFinSerieUniforme.DataSource = this.dsPFEstimativaFaturamento;
             this.dgPFinSerieUniforme.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgPFinSerieUniforme_EditingControlShowing);
@@ -2824,6 +2834,8 @@ namespace PN
             this.dgPFinSerieDisforme.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dcMes10", DataPropertyName = "dcMes10", HeaderText = "Mês 10", Width = 60 });
             this.dgPFinSerieDisforme.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dcMes11", DataPropertyName = "dcMes11", HeaderText = "Mês 11", Width = 60 });
             this.dgPFinSerieDisforme.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "dcMes12", DataPropertyName = "dcMes12", HeaderText = "Mês 12", Width = 60 });
+            this.dgPFinSerieDisforme.AllowUserToAddRows = false;
+            this.dgPFinSerieDisforme.AllowUserToDeleteRows = false;
             this.dgPFinSerieDisforme.DataMember = "tdSerieDisforme";
             this.dgPFinSerieDisforme.DataSource = this.dsPFEstimativaFaturamento;
             this.dgPFinSerieDisforme.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgPFinSerieDisforme_EditingControlShowing);
@@ -2918,6 +2930,8 @@ namespace PN
             this.dgPFEFReceitasAdicionais.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 3", DataPropertyName = "Ano 3", HeaderText = "Ano 3", Width = 70 });
             this.dgPFEFReceitasAdicionais.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 4", DataPropertyName = "Ano 4", HeaderText = "Ano 4", Width = 70 });
             this.dgPFEFReceitasAdicionais.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 5", DataPropertyName = "Ano 5", HeaderText = "Ano 5", Width = 70 });
+            this.dgPFEFReceitasAdicionais.AllowUserToAddRows = false;
+            this.dgPFEFReceitasAdicionais.AllowUserToDeleteRows = false;
             this.dgPFEFReceitasAdicionais.DataMember = "tbReceitaAdicional";
             this.dgPFEFReceitasAdicionais.DataSource = this.dsPFEstimativaFaturamento;
             this.dgPFEFReceitasAdicionais.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.somenteDoubleGridView_EditingControlShowing);
@@ -3430,6 +3444,8 @@ namespace PN
             this.dgvEvolucaoVendas.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 3", DataPropertyName = "Ano 3", HeaderText = "Ano 3", Width = 75 });
             this.dgvEvolucaoVendas.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 4", DataPropertyName = "Ano 4", HeaderText = "Ano 4", Width = 75 });
             this.dgvEvolucaoVendas.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Ano 5", DataPropertyName = "Ano 5", HeaderText = "Ano 5", Width = 75 });
+            this.dgvEvolucaoVendas.AllowUserToAddRows = false;
+            this.dgvEvolucaoVendas.AllowUserToDeleteRows = false;
             this.dgvEvolucaoVendas.DataMember = "dtEvolucaoVendas";
             this.dgvEvolucaoVendas.DataSource = this.dsParametros;
             this.dgvEvolucaoVendas.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.somenteDoubleGridView_EditingControlShowing);
@@ -3486,7 +3502,9 @@ namespace PN
             // mainMenu
             // 
             this.mainMenu.Name = "mainMenu";
-            this.mainMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.mainMenu.TabIndex = 1;
+            this.mainMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.mIArquivo,
             this.miRelatorios,
             this.miFerramentas,
@@ -3496,7 +3514,7 @@ namespace PN
             // 
             this.mIArquivo.Name = "mIArquivo";
             this.mIArquivo.Text = "&Arquivo";
-            this.mIArquivo.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.mIArquivo.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.mINovo,
             this.mIAbrir,
             this.mISalvar,
@@ -3511,21 +3529,21 @@ namespace PN
             this.mINovo.Name = "mINovo";
             this.mINovo.Text = "&Novo";
             this.mINovo.Click += new System.EventHandler(this.mINovo_Click);
-            this.mINovo.Shortcut = System.Windows.Forms.Shortcut.CtrlN;
+            this.mINovo.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N;
             // 
             // mIAbrir
             // 
             this.mIAbrir.Name = "mIAbrir";
             this.mIAbrir.Text = "&Abrir...";
             this.mIAbrir.Click += new System.EventHandler(this.mIAbrir_Click);
-            this.mIAbrir.Shortcut = System.Windows.Forms.Shortcut.CtrlO;
+            this.mIAbrir.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O;
             // 
             // mISalvar
             // 
             this.mISalvar.Name = "mISalvar";
             this.mISalvar.Text = "&Salvar";
             this.mISalvar.Click += new System.EventHandler(this.mISalvar_Click);
-            this.mISalvar.Shortcut = System.Windows.Forms.Shortcut.CtrlS;
+            this.mISalvar.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S;
             // 
             // mISalvarComo
             // 
@@ -3536,7 +3554,6 @@ namespace PN
             // mISeparador1
             // 
             this.mISeparador1.Name = "mISeparador1";
-            this.mISeparador1.Text = "-";
             // 
             // mIAjustarConfig
             // 
@@ -3547,7 +3564,6 @@ namespace PN
             // mISeparador2
             // 
             this.mISeparador2.Name = "mISeparador2";
-            this.mISeparador2.Text = "-";
             // 
             // miSair
             // 
@@ -3559,7 +3575,7 @@ namespace PN
             // 
             this.miRelatorios.Name = "miRelatorios";
             this.miRelatorios.Text = "&Relatórios";
-            this.miRelatorios.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.miRelatorios.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.miFluxoCaixaMeses,
             this.miFluxoCaixaAnos,
             this.miSeparador3,
@@ -3573,7 +3589,7 @@ namespace PN
             // 
             this.miFluxoCaixaMeses.Name = "miFluxoCaixaMeses";
             this.miFluxoCaixaMeses.Text = "Fluxo de caixa do 1º ano (mensal)";
-            this.miFluxoCaixaMeses.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.miFluxoCaixaMeses.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.miFcMesesProvavel,
             this.miFcMesesOtimista,
             this.miFcMesesPessimista});
@@ -3600,7 +3616,7 @@ namespace PN
             // 
             this.miFluxoCaixaAnos.Name = "miFluxoCaixaAnos";
             this.miFluxoCaixaAnos.Text = "Fluxo de caixa do período de planejamento (anual)";
-            this.miFluxoCaixaAnos.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.miFluxoCaixaAnos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.miPeriodoPlanejamentoProvavel,
             this.miPeriodoPlanejamentoOtimista,
             this.miPeriodoPlanejamentoPessimista});
@@ -3626,7 +3642,6 @@ namespace PN
             // miSeparador3
             // 
             this.miSeparador3.Name = "miSeparador3";
-            this.miSeparador3.Text = "-";
             // 
             // miVPL
             // 
@@ -3662,7 +3677,7 @@ namespace PN
             // 
             this.miFerramentas.Name = "miFerramentas";
             this.miFerramentas.Text = "&Ferramentas";
-            this.miFerramentas.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.miFerramentas.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.menuItem2,
             this.menuItem4,
             this.menuCheckList,
@@ -3691,7 +3706,6 @@ namespace PN
             // miSeparador4
             // 
             this.miSeparador4.Name = "miSeparador4";
-            this.miSeparador4.Text = "-";
             // 
             // mIConversorTaxas
             // 
@@ -3709,7 +3723,7 @@ namespace PN
             // 
             this.miAjuda.Name = "miAjuda";
             this.miAjuda.Text = "Aj&uda";
-            this.miAjuda.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.miAjuda.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.miSobre});
             // 
             // miSobre
@@ -3734,7 +3748,8 @@ namespace PN
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Controls.Add(this.tabControlPrincipal);
-            this.Menu = this.mainMenu;
+            this.Controls.Add(this.mainMenu);
+            this.MainMenuStrip = this.mainMenu;
             this.Name = "principal";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Profit";
@@ -4116,40 +4131,40 @@ namespace PN
         internal WFCL.Principal.PlanoImplementacao UcPlanoImplementacao;
         internal System.Windows.Forms.TabPage tabPlanoRisco;
         internal WFCL.Principal.PlanoRisco UcPlanoRisco;
-        private System.Windows.Forms.MainMenu mainMenu;
-        private System.Windows.Forms.MenuItem mIArquivo;
-        internal System.Windows.Forms.MenuItem mINovo;
-        internal System.Windows.Forms.MenuItem mIAbrir;
-        internal System.Windows.Forms.MenuItem mISalvar;
-        internal System.Windows.Forms.MenuItem mISalvarComo;
-        private System.Windows.Forms.MenuItem mISeparador1;
-        internal System.Windows.Forms.MenuItem mIAjustarConfig;
-        private System.Windows.Forms.MenuItem mISeparador2;
-        internal System.Windows.Forms.MenuItem miSair;
-        private System.Windows.Forms.MenuItem miRelatorios;
-        private System.Windows.Forms.MenuItem miFluxoCaixaMeses;
-        internal System.Windows.Forms.MenuItem miFcMesesProvavel;
-        internal System.Windows.Forms.MenuItem miFcMesesOtimista;
-        internal System.Windows.Forms.MenuItem miFcMesesPessimista;
-        private System.Windows.Forms.MenuItem miFluxoCaixaAnos;
-        internal System.Windows.Forms.MenuItem miPeriodoPlanejamentoProvavel;
-        internal System.Windows.Forms.MenuItem miPeriodoPlanejamentoOtimista;
-        internal System.Windows.Forms.MenuItem miPeriodoPlanejamentoPessimista;
-        private System.Windows.Forms.MenuItem miSeparador3;
-        internal System.Windows.Forms.MenuItem miVPL;
-        internal System.Windows.Forms.MenuItem miTIR;
-        internal System.Windows.Forms.MenuItem miTR;
-        internal System.Windows.Forms.MenuItem miPayBack;
-        internal System.Windows.Forms.MenuItem miBreakEven;
-        private System.Windows.Forms.MenuItem miFerramentas;
-        internal System.Windows.Forms.MenuItem menuItem2;
-        internal System.Windows.Forms.MenuItem menuItem4;
-        internal System.Windows.Forms.MenuItem menuCheckList;
-        private System.Windows.Forms.MenuItem miSeparador4;
-        internal System.Windows.Forms.MenuItem mIConversorTaxas;
-        internal System.Windows.Forms.MenuItem miInterpretacaoIndicadores;
-        private System.Windows.Forms.MenuItem miAjuda;
-        internal System.Windows.Forms.MenuItem miSobre;
+        private System.Windows.Forms.MenuStrip mainMenu;
+        private System.Windows.Forms.ToolStripMenuItem mIArquivo;
+        internal System.Windows.Forms.ToolStripMenuItem mINovo;
+        internal System.Windows.Forms.ToolStripMenuItem mIAbrir;
+        internal System.Windows.Forms.ToolStripMenuItem mISalvar;
+        internal System.Windows.Forms.ToolStripMenuItem mISalvarComo;
+        private System.Windows.Forms.ToolStripSeparator mISeparador1;
+        internal System.Windows.Forms.ToolStripMenuItem mIAjustarConfig;
+        private System.Windows.Forms.ToolStripSeparator mISeparador2;
+        internal System.Windows.Forms.ToolStripMenuItem miSair;
+        private System.Windows.Forms.ToolStripMenuItem miRelatorios;
+        private System.Windows.Forms.ToolStripMenuItem miFluxoCaixaMeses;
+        internal System.Windows.Forms.ToolStripMenuItem miFcMesesProvavel;
+        internal System.Windows.Forms.ToolStripMenuItem miFcMesesOtimista;
+        internal System.Windows.Forms.ToolStripMenuItem miFcMesesPessimista;
+        private System.Windows.Forms.ToolStripMenuItem miFluxoCaixaAnos;
+        internal System.Windows.Forms.ToolStripMenuItem miPeriodoPlanejamentoProvavel;
+        internal System.Windows.Forms.ToolStripMenuItem miPeriodoPlanejamentoOtimista;
+        internal System.Windows.Forms.ToolStripMenuItem miPeriodoPlanejamentoPessimista;
+        private System.Windows.Forms.ToolStripSeparator miSeparador3;
+        internal System.Windows.Forms.ToolStripMenuItem miVPL;
+        internal System.Windows.Forms.ToolStripMenuItem miTIR;
+        internal System.Windows.Forms.ToolStripMenuItem miTR;
+        internal System.Windows.Forms.ToolStripMenuItem miPayBack;
+        internal System.Windows.Forms.ToolStripMenuItem miBreakEven;
+        private System.Windows.Forms.ToolStripMenuItem miFerramentas;
+        internal System.Windows.Forms.ToolStripMenuItem menuItem2;
+        internal System.Windows.Forms.ToolStripMenuItem menuItem4;
+        internal System.Windows.Forms.ToolStripMenuItem menuCheckList;
+        private System.Windows.Forms.ToolStripSeparator miSeparador4;
+        internal System.Windows.Forms.ToolStripMenuItem mIConversorTaxas;
+        internal System.Windows.Forms.ToolStripMenuItem miInterpretacaoIndicadores;
+        private System.Windows.Forms.ToolStripMenuItem miAjuda;
+        internal System.Windows.Forms.ToolStripMenuItem miSobre;
         internal System.Windows.Forms.OpenFileDialog openFileDialog;
         internal System.Windows.Forms.SaveFileDialog saveFileDialog;
         internal System.Windows.Forms.SaveFileDialog exportWordDialog;
