@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Word: Microsoft Word is a host program that can't run here.
 // Only the types and members the business-plan exports call. It keeps the typed text, paragraphs,
-// page breaks and the tables' cells, and Document.SaveAs writes them as readable text (UTF-8) to the
+// page breaks and the tables' cells (a shaded cell shows as "#"), and Document.SaveAs writes them as readable text (UTF-8) to the
 // file name given. Fonts, alignment, borders and page setup are accepted and ignored. Creating the
 // application object does no work.
 using System;
@@ -176,7 +176,9 @@ namespace Microsoft.Office.Interop.Word
         {
             foreach (var row in rows)
             {
-                var texts = row.ConvertAll(c => c.Range.Text.ToString().Replace("\r", " ").Replace("\n", " "));
+                // A shaded cell (the implementation schedule's marked months) shows as "#".
+                var texts = row.ConvertAll(c => c.Range.Text.ToString().Replace("\r", " ").Replace("\n", " ")
+                    + (c.Shading.Texture == WdTextureIndex.wdTexture20Percent ? "#" : ""));
                 sb.Append("| ").Append(string.Join(" | ", texts)).AppendLine(" |");
             }
         }
