@@ -106,10 +106,10 @@ namespace PN.Telas
                 lbl.Text = perguntas[i];
                 lbl.Font = new Font(Font, FontStyle.Bold);
                 lbl.Location = new Point(4, y);
-                lbl.MaximumSize = new Size(620, 0);
-                lbl.AutoSize = true;
+                // Long questions wrap over as many lines as they need.
+                lbl.Size = new Size(620, TextRenderer.MeasureText(perguntas[i], lbl.Font, new Size(620, 0), TextFormatFlags.WordBreak).Height);
                 pnPerguntas.Controls.Add(lbl);
-                y += lbl.PreferredHeight + 4;
+                y += lbl.Height + 4;
 
                 respostas[i] = new TextBox();
                 respostas[i].Name = "tbxResposta" + (i + 1);
@@ -123,13 +123,13 @@ namespace PN.Telas
 
             btOk.Text = "OK";
             btOk.DialogResult = DialogResult.OK;
-            btOk.Location = new Point(400, 504);
+            btOk.Location = new Point(380, 504);
             btOk.Size = new Size(80, 25);
             btOk.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 
             btExportarWord.Text = "Exportar para Word";
-            btExportarWord.Location = new Point(486, 504);
-            btExportarWord.Size = new Size(110, 25);
+            btExportarWord.Location = new Point(466, 504);
+            btExportarWord.Size = new Size(130, 25);
             btExportarWord.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btExportarWord.Click += new EventHandler(btExportarWord_Click);
 
