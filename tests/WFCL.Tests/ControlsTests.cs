@@ -66,6 +66,34 @@ namespace WFCL.Tests
             }
         }
 
+        // A10: generating again over a filled plan asks first (No keeps it); more than 60 months is refused.
+        [Fact]
+        public void RegeneratingAsksFirstAndMonthsAreLimitedToSixty()
+        {
+            PlanoImplementacao plano = new PlanoImplementacao();
+            using (WinForms.Host(plano))
+            {
+                TextBox meses = WinForms.Field<TextBox>(plano, "tbxMesesImplementacao");
+                DataGridView grade = WinForms.Field<DataGridView>(plano, "dgPlanoImplementacao");
+                meses.Text = "2";
+                WinForms.Click(plano, "btGerarPlanoImplementacao");
+                ((DataTable)grade.DataSource).Rows.Add("Reforma", "Sócio", false, true, false);
+
+                meses.Text = "3";
+                Assert.Contains("Deseja continuar?", WinForms.ClickAndReadMessage(plano, "btGerarPlanoImplementacao", DialogResult.No));
+                Assert.Equal(5, ((DataTable)grade.DataSource).Columns.Count);
+                Assert.Single(((DataTable)grade.DataSource).Rows);
+
+                WinForms.ClickAndReadMessage(plano, "btGerarPlanoImplementacao", DialogResult.Yes);
+                Assert.Equal(6, ((DataTable)grade.DataSource).Columns.Count);
+                Assert.Empty(((DataTable)grade.DataSource).Rows);
+
+                meses.Text = "61";
+                Assert.Equal("O plano de implementação é limitado a 60 meses.", WinForms.ClickAndReadMessage(plano, "btGerarPlanoImplementacao"));
+                Assert.Equal(6, ((DataTable)grade.DataSource).Columns.Count);
+            }
+        }
+
         // A6 (risks): the risk rows and comment come back; the grid's empty new row is not a risk.
         [Fact]
         public void RiskPlanRoundTrips()

@@ -2,6 +2,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using GARNERO;
 using WFCL.Principal.PlanoMarketing;
 using WFCL.Principal.PlanoMarketing.Relatorios;
@@ -50,6 +51,37 @@ namespace WFCL.Tests
                 Assert.Equal(new[] { "Alfa", "Beta" }, m.strAnalisePrincCompConcorrentes);
                 Assert.Equal(new[] { "Preço,,,", "Prazo,,,"}, m.strDesempenhoCompetitivo);
                 Assert.Equal(new[] { "Preço,0,0,0", "Prazo,0,0,0" }, m.strAnalisePrincCompIndicadores);
+            }
+        }
+
+        // A7: the dialog opens with the loaded names; OK without a competitor warns and keeps it open,
+        // and Cancel leaves the grids as they were.
+        [Fact]
+        public void CompetitorsDialogNeedsACompetitorAndACriterion()
+        {
+            AnaliseConcorrencia ac = new AnaliseConcorrencia();
+            using (WinForms.Host(ac))
+            {
+                ac.set(Analise());
+                string competidores = null, indicadores = null, aviso = null;
+                DialogResult depoisDoOk = DialogResult.Abort;
+                WinForms.ClickAndHandle<Competidores>(ac, "btCompetidores", d =>
+                {
+                    competidores = string.Join("|", d.getArrayCompetidores());
+                    indicadores = string.Join("|", d.getArrayIndicadores());
+                    WinForms.Field<DataSet>(d, "planoMarketing").Tables["NomeCompetidores"].Clear();
+                    aviso = WinForms.ClickAndReadMessage(d, "btOk");
+                    depoisDoOk = d.DialogResult;
+                    WinForms.Click(d, "btCancel");
+                });
+                Assert.Equal("Alfa|Beta", competidores);
+                Assert.Equal("Preço|Prazo", indicadores);
+                Assert.Equal("Informe pelo menos um competidor e um indicador.", aviso);
+                Assert.Equal(DialogResult.None, depoisDoOk);
+
+                Marketing m = new Marketing();
+                ac.get(ref m);
+                Assert.Equal(Analise().strAnalisePrincCompIndicadores, m.strAnalisePrincCompIndicadores);
             }
         }
 
@@ -112,7 +144,7 @@ namespace WFCL.Tests
                     strNomeArquivoProdutosServicos = "produto-teste.png",
                 };
                 em.set(origem);
-                Assert.Equal("R$ 350,50", WinForms.Field<System.Windows.Forms.Label>(em, "lblTotalOrcamento").Text);
+                Assert.Equal("R$ 350,50", WinForms.Field<Label>(em, "lblTotalOrcamento").Text);
 
                 Marketing m = new Marketing();
                 em.get(ref m);
