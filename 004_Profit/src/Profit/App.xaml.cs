@@ -23,7 +23,7 @@ namespace Profit
         /// All levels pass the source; the listeners attached in OnStartup decide where output
         /// goes.
         /// </summary>
-        private static readonly TraceSource AppTrace = new TraceSource("Profit", SourceLevels.All);
+        private static readonly TraceSource AppTrace = ApplicationTrace.Source;
         /// <summary>
         /// Holds recent trace events for display; constructed with a size of 10.
         /// </summary>

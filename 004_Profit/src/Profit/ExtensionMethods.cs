@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
@@ -30,7 +31,7 @@ namespace Profit
         private static XmlSchemaSet _schemaSet;
 
         /// <summary>
-        /// Reads the agent schema from the entry assembly's embedded resource on first use and
+        /// Reads the agent schema from this assembly's embedded resource on first use and
         /// caches it. If the resource is missing, the value stays null and the read is tried again
         /// on the next access.
         /// </summary>
@@ -40,7 +41,7 @@ namespace Profit
             {
                 if (_agentSchema == null)
                 {
-                    var stream = Assembly.GetEntryAssembly().GetManifestResourceStream("Profit.Resources.agents.xsd");
+                    var stream = typeof(ExtensionMethods).Assembly.GetManifestResourceStream("Profit.Resources.agents.xsd");
                     _agentSchema = stream == null ? null : XmlSchema.Read(stream, null);
                 }
 
@@ -368,7 +369,7 @@ namespace Profit
             if (agent == null || stringBuilder == null)
                 return;
 
-            stringBuilder.AppendFormat("<agent name=\"{0}\"><portrait>{1}</portrait>", agent.Name, agent.ImageSource);
+            stringBuilder.AppendFormat("<agent name=\"{0}\"><portrait>{1}</portrait>", SecurityElement.Escape(agent.Name), SecurityElement.Escape(agent.ImageSource == null ? null : agent.ImageSource.ToString()));
             stringBuilder.Append("<extensions>");
             foreach (var ext in agent.Extensions.Where(e => e.Level > 0))
             {

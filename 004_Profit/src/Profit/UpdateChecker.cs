@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Xml;
 using System.Xml.XPath;
+using Profit.Diagnostic;
 
 namespace Profit
 {
@@ -139,7 +140,7 @@ namespace Profit
             }
             catch (Exception ex)
             {
-                App.Trace.TraceEvent(TraceEventType.Error, 0,
+                ApplicationTrace.Source.TraceEvent(TraceEventType.Error, 0,
                     "An exception of type \"{0}\" occured while checking for a new version. Details : {1}", ex.GetType(), ex.Message);
             }
 

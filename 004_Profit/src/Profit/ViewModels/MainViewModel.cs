@@ -836,6 +836,13 @@ namespace Profit.ViewModels
             }
 
             var fitting = e.Fitting;
+            // The text names no robot of the catalogue.
+            if (fitting == null)
+            {
+                App.Trace.TraceEvent(TraceEventType.Warning, 0, "No robot found");
+                return;
+            }
+
             // The same numbering rule is used for imported fittings, so an import never takes the
             // name of a stored fitting. The counter stays at 1 or above.
             if (Repository.Fittings.Exists(fitting.Name))
