@@ -59,6 +59,7 @@ namespace WFCL.Tests
                 using (WinForms.Host(outro))
                 {
                     outro.set(salvo);
+                    Assert.Equal(2, WinForms.Field<DataGridView>(outro, "dgPlanoImplementacao").Rows.Count); // the row and the new-row line
                     Implementacao relido = outro.get();
                     Assert.Equal(salvo.strCronograma, relido.strCronograma);
                     Assert.Equal("obs", relido.strPlanoImplementacaoObs);

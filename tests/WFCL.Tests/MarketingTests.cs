@@ -145,6 +145,9 @@ namespace WFCL.Tests
                 };
                 em.set(origem);
                 Assert.Equal("R$ 350,50", WinForms.Field<Label>(em, "lblTotalOrcamento").Text);
+                // both promotion rows show, then the new-row line
+                Assert.Equal(new[] { "Rádio", "Folhetos", null },
+                    WinForms.Field<DataGridView>(em, "gridPromocao").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].FormattedValue == "" ? null : (string)r.Cells[0].FormattedValue));
 
                 Marketing m = new Marketing();
                 em.get(ref m);

@@ -100,6 +100,10 @@ namespace WFCL.Principal {
                 this.tbxMesesImplementacao.Text = implementacao.numMeses;
 
                 if (implementacao.strCronograma != null && implementacao.strCronograma.Length > 0) {
+                    // Mono's DataGridView shows rows added to its bound table wrongly while it has
+                    // a new-row line, so that line is off while the rows are loaded.
+                    this.dgPlanoImplementacao.AllowUserToAddRows = false;
+
                     // A null sender skips the overwrite confirmation.
                     btGerarPlanoImplementacao_Click(null, null);
 
@@ -119,6 +123,7 @@ namespace WFCL.Principal {
 
                         this.dtPlanoImplementacao.Rows.Add(dRow);
                     }
+                    this.dgPlanoImplementacao.AllowUserToAddRows = true;
                 }
 
                 if (implementacao.strPlanoImplementacaoObs != null) {

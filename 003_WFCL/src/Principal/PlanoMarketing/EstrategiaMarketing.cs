@@ -24,6 +24,9 @@ namespace WFCL.Principal.PlanoMarketing {
 				anexoImagemProdutoServico.carregarArquivo(marketing.byteArquivoProdutosServicos, marketing.strNomeArquivoProdutosServicos);
 
 				if (marketing.strEstrategiaMktPromocaoAtividadePromocional != null && marketing.strEstrategiaMktPromocaoAtividadePromocional.Length > 0) {
+					// Mono's DataGridView shows rows added to its bound table wrongly while it has a
+					// new-row line, so that line is off while the rows are loaded.
+					gridPromocao.AllowUserToAddRows = false;
 					planoMarketing.Tables["ProgramacaoOrcamento"].Clear();
 					for (int i = 0; i < marketing.strEstrategiaMktPromocaoAtividadePromocional.Length; i++) {
 						DataRow row = planoMarketing.Tables["ProgramacaoOrcamento"].NewRow();
@@ -35,6 +38,7 @@ namespace WFCL.Principal.PlanoMarketing {
 
 						planoMarketing.Tables["ProgramacaoOrcamento"].Rows.Add(row);
 					}
+					gridPromocao.AllowUserToAddRows = true;
 
 					// The total is recalculated after the rows are loaded, because the label
 					// otherwise updates only when the grid loses focus.
