@@ -219,19 +219,16 @@ namespace Profit
 
         /// <summary>
         /// Fills UsableAmmunitions only once. Nothing changes when the list is already set, when
-        /// the module cannot take ammunition, when it has no ammo feature, or when no ammunition of
-        /// that type exists.
+        /// the module cannot take ammunition, or when no ammunition of that type exists.
         /// </summary>
         internal static void LoadUsableAmmunitions(this IModule module)
         {
             if (module == null || !module.CanHaveAmmunitions || module.UsableAmmunitions != null) return;
 
-            var ammoType = module.Features.Where(f => f.FeatureType == FeaturesEnum.AmmunitionType).FirstOrDefault();
-            if (ammoType == null)
-                return;
-
-            // The ammunition type feature's value is read as an AmmunitionTypesEnum.
-            var ammunitions = Repository.Default.Ammunitions.Where(a => a.Type == (AmmunitionTypesEnum)ammoType.Value);
+            // The module reads its ammunition type from the same feature that lets it take
+            // ammunition.
+            var ammoType = module.UsableAmmunitionType;
+            var ammunitions = Repository.Default.Ammunitions.Where(a => a.Type == ammoType);
             if (!ammunitions.Any())
                 return;
 

@@ -33,7 +33,8 @@ namespace Profit.ViewModels
         public AgentViewModel(IAgentView view, IAgent agent)
             : base(view)
         {
-            _selectedAgent = agent;
+            // Through the property, so the view, already bound, shows the agent.
+            SelectedAgent = agent;
         }
 
         #endregion [rgn]

@@ -492,7 +492,7 @@ namespace Profit.ViewModels
 
             CheckPendingFittingChanges();
 
-			SelectedFitting = fitting;
+			SelectedFitting = Stored(fitting);
 		}
 
 		private void DeleteFittingCommandHandler(IFitting fitting)
@@ -520,6 +520,7 @@ namespace Profit.ViewModels
 				}
 
                 Repository.SaveFittings(true);
+                SelectedFitting = Stored(SelectedFitting);
 			}
 		}
 
@@ -560,7 +561,7 @@ namespace Profit.ViewModels
 			}
 		}
 
-	    private static void SaveFittingCommandHandler(IFitting fitting)
+	    private void SaveFittingCommandHandler(IFitting fitting)
 		{		    
 			if (fitting == null)
 			{
@@ -576,6 +577,7 @@ namespace Profit.ViewModels
             }
 
 			Repository.SaveFittings(true);
+			SelectedFitting = Stored(SelectedFitting);
 		}
 
 		private void ExportFittingCommandHandler(IFitting fitting)
@@ -861,6 +863,19 @@ namespace Profit.ViewModels
             fitting.IsDirty = true;
 
             Fittings.Add(fitting);            
+        }
+
+        /// <summary>
+        /// Saving with reload puts new instances in Repository.Fittings: this gives the stored
+        /// fitting of the same name, so the one shown is the one saved next time rather than a
+        /// second copy of it.
+        /// </summary>
+        private IFitting Stored(IFitting fitting) {
+            if (fitting == null || Fittings.Contains(fitting)) {
+                return fitting;
+            }
+
+            return Fittings.FirstOrDefault(f => String.Equals(f.Name, fitting.Name, StringComparison.InvariantCultureIgnoreCase)) ?? fitting;
         }
 
         private static String ToFileName(String value) {

@@ -17,6 +17,11 @@ namespace Profit.Views
             // screen.
             Owner = (parent as Window);
             WindowStartupLocation = (parent == null) ? WindowStartupLocation.CenterScreen : WindowStartupLocation.CenterOwner;
+            // The view model sets some of its values after it became the DataContext, without
+            // change notification: binding it again shows their current values.
+            var context = DataContext;
+            DataContext = null;
+            DataContext = context;
             return ShowDialog();
         }
 
