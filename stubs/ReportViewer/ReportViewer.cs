@@ -3,10 +3,7 @@
 // RefreshReport shows what the viewer is handed: for each data source of LocalReport, its name and its
 // rows (every column) in a read-only grid.
 using System;
-using System.Collections;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
 
 namespace Microsoft.Reporting.WinForms
@@ -66,35 +63,10 @@ namespace Microsoft.Reporting.WinForms
                 grid.AllowUserToAddRows = false;
                 grid.AllowUserToDeleteRows = false;
                 grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-                grid.DataSource = Tabela(source.Value);
+                grid.DataSource = source.Value;
                 page.Controls.Add(grid);
                 tabs.TabPages.Add(page);
             }
-        }
-
-        /// <summary>A copy of the source's rows as a table, so the grid shows them as they are now.</summary>
-        private static DataTable Tabela(object valor)
-        {
-            IList lista = valor as IList;
-            if (valor is IListSource)
-                lista = ((IListSource)valor).GetList();
-            DataTable tabela = new DataTable();
-            if (lista == null)
-                return tabela;
-
-            PropertyDescriptorCollection props = lista is ITypedList
-                ? ((ITypedList)lista).GetItemProperties(null)
-                : (lista.Count > 0 ? TypeDescriptor.GetProperties(lista[0]) : new PropertyDescriptorCollection(null));
-            foreach (PropertyDescriptor p in props)
-                tabela.Columns.Add(p.Name, typeof(string));
-            foreach (object item in lista)
-            {
-                DataRow linha = tabela.NewRow();
-                foreach (PropertyDescriptor p in props)
-                    linha[p.Name] = Convert.ToString(p.GetValue(item));
-                tabela.Rows.Add(linha);
-            }
-            return tabela;
         }
     }
 }
