@@ -49,7 +49,6 @@ namespace WFCL.Ajuda {
             this.btFechar.TabIndex = 0;
             this.btFechar.Text = "Fechar";
             this.btFechar.UseVisualStyleBackColor = false;
-            this.btFechar.Click += new System.EventHandler(this.btFechar_Click);
             // 
             // JanelaAjuda
             // 

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace WFCL.Ajuda {
@@ -9,10 +8,6 @@ namespace WFCL.Ajuda {
     public partial class JanelaAjuda : Form {
         public JanelaAjuda() {
             InitializeComponent();
-        }
-
-        private void btFechar_Click(object sender, EventArgs e) {
-            this.Close();
         }
     }
 }
