@@ -129,6 +129,20 @@ namespace Core.Tests
         }
 
         [Fact]
+        public void AFittedModulesFeaturesAreComputedOnTheRobotForItsPilot()
+        {
+            var robot = LoadRobot("Gropho");   // its third head slot is Power/Utility
+            var suppressor = new StellisSensorSuppressorPrototype();
+            var optimal = suppressor.Features.Single();
+            robot.Pilot = Agent.CreateNew("Pilot");
+            Assert.False(optimal.IsModified);
+
+            Assert.True(robot.AddModule(suppressor, true));
+            Assert.True(optimal.IsModified);
+            Assert.Equal(2000d, optimal.ModifiedValue);
+        }
+
+        [Fact]
         public void EveryCatalogueRobotLoadsAsAFreshCopy()
         {
             using (var repository = new DefaultRepository())

@@ -10,7 +10,7 @@ namespace Core.Base
     /// <summary>
     /// Base for every robot. Name, faction, size, slot layout, features and bonus modifiers are
     /// fixed at construction; the fitted modules and the pilot can change, and each change
-    /// recomputes the features' modified values for the pilot.
+    /// recomputes the modified values of its features and its modules' features for the pilot.
     /// </summary>
     public abstract class RobotBase : PropertyChangedBase, IRobot, IBonusModifiers
     {
@@ -223,13 +223,14 @@ namespace Core.Base
         }
 
         /// <summary>
-        /// Without a pilot the features keep their current values.
+        /// The robot's features and those of its fitted modules, which are computed on this robot
+        /// too. Without a pilot the features keep their current values.
         /// </summary>
         private void UpdateFeatures()
         {
             if (_pilot == null) return;
 
-            foreach (var feature in Features)
+            foreach (var feature in Features.Concat(Modules.SelectMany(m => m.Features)))
             {
                 feature.SetModifiedValue(_pilot, this);
             }
