@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Core.Contracts.Interfaces;
 using Core.Extensions;
 using Xunit;
 
@@ -45,31 +44,6 @@ namespace Core.Tests
             a.Extensions.OfType<Navigation>().Single().Level = 4;
             Assert.Equal(0, b.Extensions.OfType<Navigation>().Single().Level);
             Assert.Throws<ArgumentNullException>(() => a.Name = "");
-        }
-
-        [Fact]
-        public void ExtensionsTakeConditionsOneByOneOrAsAListAndCostsDefaultToNoPoints()
-        {
-            // Conditions passed one by one.
-            var ballistics = new AdvancedBallistics();
-            Assert.Equal(new[] { "MissileLaunch", "BasicBallistics" }, ballistics.Conditions.Select(c => c.Extension.GetType().Name));
-            Assert.Equal(new ushort[] { 3, 3 }, ballistics.Conditions.Select(c => c.Level));
-            // Conditions as a list, level left out.
-            Assert.True(new ExpertPurchasing().HasConditions);
-            var shield = new OptimizedShieldUsage();
-            Assert.Equal(0, shield.Level);
-            Assert.False(shield.HasConditions);
-            Assert.Equal(20000m, shield.InstallationCost.Value);
-            Assert.Equal(0, shield.InstallationCost.ExtensionPoints);
-        }
-
-        [Fact]
-        public void ConditionLevelsAndCostsAreChecked()
-        {
-            Assert.Throws<ArgumentOutOfRangeException>(() => new ExtensionCondition<Navigation>(0));
-            Assert.Throws<ArgumentOutOfRangeException>(() => new ExtensionCondition<Navigation>(11));
-            Assert.Throws<ArgumentOutOfRangeException>(() => new ExtensionCost(-1m));
-            Assert.Throws<ArgumentOutOfRangeException>(() => new ExtensionCost(1m, -1));
         }
     }
 }

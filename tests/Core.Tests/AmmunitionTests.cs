@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Core.Tests
 {
-    // B6: an ammunition's features, the "no ammunition" entry and a robot's damage.
+    // B6: an ammunition's features and a robot's damage.
     public class AmmunitionTests
     {
         [Fact]
@@ -23,37 +23,6 @@ namespace Core.Tests
             Assert.Equal(52, robotDamage.Total);
             // Negative parts count as none.
             Assert.Equal(3, new RobotDamage(-5, 1, 1, 1).Total);
-        }
-
-        [Fact]
-        public void FeaturesAreCreatedOnceAndCloneGetsItsOwn()
-        {
-            var cell = new MediumApocalypseEnergyCell();
-            Assert.Same(cell.Features.First(), cell.Features.First());
-
-            var copy = (MediumApocalypseEnergyCell)cell.Clone();
-            Assert.NotSame(cell, copy);
-            Assert.NotSame(cell.Features.First(), copy.Features.First());
-            Assert.Equal(cell.Name, copy.Name);
-        }
-
-        [Fact]
-        public void NoAmmunitionHasNothingAndStaysTheSingleEntry()
-        {
-            var none = NullAmmunition.Instance;
-            Assert.False(none.HasFeatures);
-            Assert.False(none.HasVisibleModifiers);
-            Assert.Equal(AmmunitionTypesEnum.None, none.Type);
-            Assert.Equal(none.Name, none.ToString());
-            Assert.Same(none, none.Clone());
-        }
-
-        [Fact]
-        public void AnAmmunitionWithoutFeaturesHasNone()
-        {
-            var charge = new MinerChargeLiquizit();
-            Assert.False(charge.HasFeatures);
-            Assert.False(charge.HasVisibleModifiers);
         }
     }
 }

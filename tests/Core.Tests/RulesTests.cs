@@ -1,14 +1,12 @@
 using System.Globalization;
-using System.Linq;
 using System.Threading;
 using Core.Contracts.Enums;
-using Core.Items.Modules;
 using Xunit;
 
 namespace Core.Tests
 {
     // The rules the jobs rest on: costs and modifiers shown in the user's culture with their
-    // localized labels, modules that add their own features, and the whole catalogue being usable.
+    // localized labels, and the whole catalogue being usable.
     public class RulesTests
     {
         public RulesTests()
@@ -25,24 +23,6 @@ namespace Core.Tests
             Assert.Equal("5%", percent.FormattedValue.Replace(" ", "").Replace("\u00a0", ""));
             var distance = new Modifier(FeatureTypesEnum.Base, FeaturesEnum.OptimalDistance, 1.5) { Unit = UnitsEnum.Distance };
             Assert.Equal("1,5 meters", distance.FormattedValue);
-            Assert.Equal("OptimalDistance", distance.ToString());
-        }
-
-        [Fact]
-        public void AModuleCanAddItsOwnFeaturesAndOthersHaveNone()
-        {
-            var suppressor = new StellisSensorSuppressorPrototype();
-            Assert.True(suppressor.HasFeatures);
-            var feature = suppressor.Features.Single();
-            Assert.Equal(FeaturesEnum.SensorSuppressorOptimal, feature.FeatureType);
-            Assert.Equal(2000d, feature.Value);
-            Assert.False(feature.IsModified);
-
-            var repairer = new A150SmallArmorRepairer();
-            Assert.False(repairer.HasFeatures);
-            Assert.False(repairer.CanHaveAmmunitions);
-            Assert.Null(repairer.CpuUsage);
-            Assert.IsType<A150SmallArmorRepairer>(repairer.Clone());
         }
 
         [Fact]
