@@ -10,7 +10,7 @@ namespace Profit.Converters {
             // Resources/Icons/Foo.png. Renaming an ammunition class needs the icon renamed too.
             // Only the exact NullAmmunition type is excluded, so a subclass of it would still get
             // a path.
-            return ( value == null || value.GetType() == typeof( Core.NullAmmunition ) ) ? null : $"pack://application:,,/Resources/Icons/{value.GetType().Name}.png";
+            return ( value == null || value.GetType() == typeof( Core.NullAmmunition ) ) ? null : $"pack://application:,,,/Resources/Icons/{value.GetType().Name}.png";
         }
 
         public object ConvertBack( object value , Type targetType , object parameter , CultureInfo culture ) {

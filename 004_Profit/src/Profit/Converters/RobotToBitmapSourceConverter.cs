@@ -19,7 +19,7 @@ namespace Profit.Converters
             {
                 return null;
             }
-            return string.Format("pack://application:,,/Resources/Icons/{0}.png", robot.Name.Replace("Mk2", "").Trim());
+            return string.Format("pack://application:,,,/Resources/Icons/{0}.png", robot.Name.Replace("Mk2", "").Trim());
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
