@@ -219,16 +219,19 @@ namespace Profit
 
         /// <summary>
         /// Fills UsableAmmunitions only once. Nothing changes when the list is already set, when
-        /// the module cannot take ammunition, or when no ammunition of that type exists.
+        /// the module cannot take ammunition, when it has no ammo feature, or when no ammunition of
+        /// that type exists.
         /// </summary>
         internal static void LoadUsableAmmunitions(this IModule module)
         {
             if (module == null || !module.CanHaveAmmunitions || module.UsableAmmunitions != null) return;
 
-            // The module reads its ammunition type from the same feature that lets it take
-            // ammunition.
-            var ammoType = module.UsableAmmunitionType;
-            var ammunitions = Repository.Default.Ammunitions.Where(a => a.Type == ammoType);
+            var ammoType = module.Features.Where(f => f.FeatureType == FeaturesEnum.Ammo).FirstOrDefault();
+            if (ammoType == null)
+                return;
+
+            // The ammo feature's value is read as an AmmunitionTypesEnum.
+            var ammunitions = Repository.Default.Ammunitions.Where(a => a.Type == (AmmunitionTypesEnum)ammoType.Value);
             if (!ammunitions.Any())
                 return;
 
