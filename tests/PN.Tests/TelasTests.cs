@@ -1,0 +1,176 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PN.Tests
+{
+    /// <summary>
+    /// The tools of the plan window (A14-A16, A22, A23): their handlers call no expiry check, so
+    /// each dialog is opened by its handler on a plan window and used as a user would.
+    /// </summary>
+    [Collection("PN plan window")]
+    public class TelasTests
+    {
+        private const BindingFlags Membros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public TelasTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+        }
+
+        private static T Campo<T>(object dono, string nome) => (T)dono.GetType().GetField(nome, Membros).GetValue(dono);
+
+        private static void Clicar(object dono, string metodo) =>
+            dono.GetType().GetMethod(metodo, Membros).Invoke(dono, new object[] { null, EventArgs.Empty });
+
+        /// <summary>Runs abrir and, once the dialog of type T it opens is up, usar on it; false if none opened.</summary>
+        private static bool NoDialogo<T>(Action abrir, Action<T> usar) where T : Form
+        {
+            bool usado = false;
+            Exception erro = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null || usado)
+                    return;
+                usado = true;
+                try { usar(dialogo); }
+                catch (Exception ex) { erro = ex; }
+                finally { if (dialogo.Visible) dialogo.Close(); }
+            };
+            timer.Start();
+            try { abrir(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (erro != null)
+                throw erro;
+            return usado;
+        }
+
+        [Fact]
+        public void A14_Indicadores_GuardaAsParticipacoesInformadas()
+        {
+            using (var p = new PlanForm())
+            {
+                p.Configuracao.strProdutosServiços = new[] { "Pão", "Bolo" };
+                Assert.True(NoDialogo<Telas.Indicadores>(() => p.Call("btExibirIndicadores_Click", null, EventArgs.Empty), d =>
+                {
+                    DataTable participacoes = Campo<DataSet>(d, "dsPFEstimativaFaturamento").Tables["tbIndInfUsuario"];
+                    Assert.Equal(new object[] { "Pão", "Bolo" }, participacoes.Rows.Cast<DataRow>().Select(r => r["dcProdServ"]));
+                    participacoes.Rows[0]["dcPorcentagem"] = 70.0;
+                    participacoes.Rows[1]["dcPorcentagem"] = 30.0;
+                    Clicar(d, "btOk_Click");
+                }));
+
+                var indicador = p.Get<GARNERO.FinanceiroIndicador>("financeiroIndicador");
+                Assert.Equal(new[] { "70", "30" }, indicador.strEstimativaFaturamentoIndicadoresUsuario);
+                Assert.Equal("False", indicador.strEstimativaFaturamentoMargemContribuicao);
+            }
+        }
+
+        [Fact]
+        public void Indicadores_MargemOuParticipacoes_NuncaOsDois()
+        {
+            var indicador = new GARNERO.FinanceiroIndicador { strEstimativaFaturamentoIndicadoresUsuario = new[] { "70", "30" } };
+            using (var d = new Telas.Indicadores(new[] { "Pão", "Bolo" }, indicador))
+            {
+                // Saved shares come back and keep the margin option off.
+                Assert.Equal(new[] { "70", "30" }, d.getValoresInformadoUsuario());
+                Assert.False(Campo<CheckBox>(d, "chkMargemContribuicao").Enabled);
+            }
+
+            indicador.strEstimativaFaturamentoMargemContribuicao = "True";
+            using (var d = new Telas.Indicadores(new[] { "Pão", "Bolo" }, indicador))
+            {
+                // A saved margin choice wins and locks the share column; unchecking unlocks it.
+                var margem = Campo<CheckBox>(d, "chkMargemContribuicao");
+                var participacao = Campo<DataGridView>(d, "grdInformadoUsuario").Columns[1];
+                Assert.True(margem.Checked);
+                Assert.True(participacao.ReadOnly);
+                margem.Checked = false;
+                Assert.False(participacao.ReadOnly);
+                margem.Checked = true;
+                Assert.True(participacao.ReadOnly);
+                Assert.Equal("True", d.getMargemContribuicao());
+            }
+        }
+
+        [Fact]
+        public void A15_SimuladorDeViabilidade_InterpretaOIndicador()
+        {
+            using (var d = new Telas.IndicadorViabilidade())
+            {
+                Campo<ComboBox>(d, "ddlIndicador").SelectedItem = "TIR";
+                Campo<TextBox>(d, "tbxResultado").Text = "18";
+                Campo<TextBox>(d, "tbxCustoOportunidade").Text = "12";
+                Clicar(d, "btGerar_Click");
+                string analise = Campo<TextBox>(d, "tbxAnalise").Text;
+                Assert.StartsWith("A Taxa Interna de Retorno (TIR) indica que o empreendimento é economicamente viável.", analise);
+                Assert.Contains("é 6% superior a taxa mínima", analise);
+
+                Campo<ComboBox>(d, "ddlIndicador").SelectedItem = "Payback";
+                Campo<TextBox>(d, "tbxResultado").Text = "30";
+                Campo<TextBox>(d, "tbxTempoRetornoInvestimento").Text = "24";
+                Clicar(d, "btGerar_Click");
+                analise = Campo<TextBox>(d, "tbxAnalise").Text;
+                Assert.Contains("não é economicamente viável, pois o investimento feito é recuperado em 30 meses", analise);
+                Assert.Contains("6 meses após o máximo aceitável", analise);
+
+                // Payback takes whole months: "2,5" is refused and the analysis stays as it was.
+                Campo<TextBox>(d, "tbxResultado").Text = "2,5";
+                Assert.Equal(1, RelatoriosTests.Responder(() => Clicar(d, "btGerar_Click"), DialogResult.OK));
+                Assert.Equal(analise, Campo<TextBox>(d, "tbxAnalise").Text);
+            }
+        }
+
+        [Fact]
+        public void A16_ConversorDeTaxas_ConverteEntrePeriodos()
+        {
+            using (var p = new PlanForm())
+            {
+                string resultado = null;
+                Assert.True(NoDialogo<Telas.ConversorTaxas>(() => p.Call("mIConversorTaxas_Click", null, EventArgs.Empty), d =>
+                {
+                    Campo<TextBox>(d, "tbxTaxa").Text = "1";
+                    Assert.Equal("Mensal", Campo<ComboBox>(d, "ddlDe").Text);
+                    Assert.Equal("Anual", Campo<ComboBox>(d, "ddlPara").Text);
+                    Clicar(d, "btConverter_Click");
+                    resultado = Campo<TextBox>(d, "tbxResultado").Text;
+
+                    Campo<TextBox>(d, "tbxTaxa").Text = "12,6825";
+                    Campo<ComboBox>(d, "ddlDe").SelectedItem = "Anual";
+                    Campo<ComboBox>(d, "ddlPara").SelectedItem = "Mensal";
+                    Clicar(d, "btConverter_Click");
+                    resultado += " " + Campo<TextBox>(d, "tbxResultado").Text;
+                }));
+                // 1% a month compounds to 12,68% a year, and back.
+                Assert.Equal("12,68 1,00", resultado);
+            }
+        }
+
+        [Fact]
+        public void A22_Tutorial_VemAoLadoDoPrograma()
+        {
+            string pdf = Path.Combine(Path.GetDirectoryName(new Uri(typeof(principal).Assembly.CodeBase).LocalPath), "Tutorial - Profit.pdf");
+            Assert.True(File.Exists(pdf));
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+        }
+
+        [Fact]
+        public void A23_Sobre_MostraOTituloDoPrograma()
+        {
+            using (var p = new PlanForm())
+            {
+                string titulo = null;
+                Assert.True(NoDialogo<Telas.Sobre>(() => p.Call("miSobre_Click", null, EventArgs.Empty), d => titulo = d.Text));
+                Assert.Contains(RN.Versao.tituloProfit, titulo);
+            }
+        }
+    }
+}
