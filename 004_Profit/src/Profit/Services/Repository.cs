@@ -333,19 +333,14 @@ namespace Profit.Services
         public static DefaultRepository Default { get { return _default; } }
 
         /// <summary>
-        /// The agents file, in the folder the settings name ("." when unset)
+        /// The agents file, in the folder the settings name
         /// </summary>
-        internal static string AgentsFile { get { return Path.Combine(FolderOf(Profit.Properties.Settings.Default.PathAgents), FILEPATH_AGENTS); } }
+        internal static string AgentsFile { get { return Path.Combine(Profit.Properties.Settings.Default.PathAgents, FILEPATH_AGENTS); } }
 
         /// <summary>
-        /// The fittings file, in the folder the settings name ("." when unset)
+        /// The fittings file, in the folder the settings name
         /// </summary>
-        internal static string FittingsFile { get { return Path.Combine(FolderOf(Profit.Properties.Settings.Default.PathFittings), FILEPATH_FITTINGS); } }
-
-        private static string FolderOf(string path)
-        {
-            return string.IsNullOrEmpty(path) ? "." : path;
-        }
+        internal static string FittingsFile { get { return Path.Combine(Profit.Properties.Settings.Default.PathFittings, FILEPATH_FITTINGS); } }
 
         /// <summary>
         /// List of loaded agents
