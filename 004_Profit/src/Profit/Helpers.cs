@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -21,62 +20,30 @@ namespace Profit
         /// </summary>
         internal static BitmapImage LoadIcon(string name)
         {
-            if (string.IsNullOrEmpty(name)) return null;
-
             return new BitmapImage(new Uri(ICONS_PATH + name, UriKind.Absolute));
         }
 
         /// <summary>
-        /// Reads an extension history file (CSV, one line per extension level learnt; fields
-        /// separated by ';', ',' or tabs, optionally quoted) and sets each extension of the agent
-        /// it names to the highest level the file holds for it. A line names the extension by its name or
-        /// its class name; its level is the first whole number from 0 to 10 after the name. Lines
-        /// that name no extension, such as a header, are skipped. Returns the number of extensions
-        /// changed.
+        /// Reads an extension history file (CSV, fields separated by ';' or ',', optionally
+        /// quoted). A line naming an extension of the agent followed by its level (0 to 10) raises
+        /// that extension to the level; lines that name no extension, such as a header, are
+        /// skipped. A level is never lowered, so the order of the lines does not matter.
         /// </summary>
-        internal static int ParseExtensionHistoryFile(string filename, IAgent agent)
+        internal static void ParseExtensionHistoryFile(string filename, IAgent agent)
         {
-            if (string.IsNullOrEmpty(filename)) throw new ArgumentNullException("filename");
-            if (agent == null) throw new ArgumentNullException("agent");
-
-            var extensions = agent.Extensions.ToList();
-            var levels = new Dictionary<IExtension, ushort>();
-
             foreach (var line in File.ReadAllLines(filename, Encoding.UTF8))
             {
-                if (string.IsNullOrWhiteSpace(line)) continue;
-
-                var separator = line.IndexOf(';') >= 0 ? ';' : (line.IndexOf('\t') >= 0 ? '\t' : ',');
-                var fields = line.Split(separator).Select(f => f.Trim().Trim('"').Trim()).ToArray();
-
-                for (int i = 0; i < fields.Length; i++)
+                var fields = line.Split(';', ',').Select(f => f.Trim().Trim('"')).ToArray();
+                for (int i = 0; i < fields.Length - 1; i++)
                 {
-                    var field = fields[i];
-                    var extension = extensions.FirstOrDefault(e => string.Equals(e.Name, field, StringComparison.InvariantCultureIgnoreCase)
-                                                                   || string.Equals(e.GetType().Name, field, StringComparison.InvariantCultureIgnoreCase));
-                    if (extension == null) continue;
-
+                    var extension = agent.Extensions.FirstOrDefault(e => string.Equals(e.Name, fields[i], StringComparison.InvariantCultureIgnoreCase));
                     ushort level;
-                    var value = fields.Skip(i + 1).FirstOrDefault(f => ushort.TryParse(f, NumberStyles.None, CultureInfo.InvariantCulture, out level) && level <= 10);
-                    if (value == null) break;
+                    if (extension == null || !ushort.TryParse(fields[i + 1], NumberStyles.None, CultureInfo.InvariantCulture, out level) || level > 10) continue;
 
-                    level = ushort.Parse(value, NumberStyles.None, CultureInfo.InvariantCulture);
-                    ushort known;
-                    if (!levels.TryGetValue(extension, out known) || level > known)
-                        levels[extension] = level;
+                    if (level > extension.Level) extension.Level = level;
                     break;
                 }
             }
-
-            var changed = 0;
-            foreach (var pair in levels)
-            {
-                if (pair.Key.Level == pair.Value) continue;
-                pair.Key.Level = pair.Value;
-                changed++;
-            }
-
-            return changed;
         }
     }
 }
