@@ -63,19 +63,5 @@ namespace Profit.Tests
                 Assert.Empty(kept.Robot.Modules);
             }
         }
-
-        [Fact]
-        public void ExportWritesTheRobotAndEachSectionsModules()
-        {
-            var robot = Repository.Default.LoadByName<IRobot>("Arbalest");
-            Assert.True(robot.AddModule(new Core.Items.Modules.BomitarIShieldNexusModulePrototype { Ammunitions = new Core.Items.Ammunitions.SmallUdcSlug() }, false));
-            Assert.True(robot.AddModule(new Core.Items.Modules.ArmsE300RechargerNexusModule(), false));
-
-            var xml = new XmlFittingExporter().Export(new Fitting("<Fit>", robot));
-
-            // The catalogue's modules carry no name, so only the loaded ammunition shows.
-            Assert.Equal("<fitting name=\"&lt;Fit&gt;\"><robot name=\"Arbalest\"><head>, Small UDC slug</head><legs></legs></robot></fitting>", xml);
-            Assert.Null(new XmlFittingExporter().Export(null));
-        }
     }
 }

@@ -11,15 +11,6 @@ namespace Profit
     /// </summary>
     public sealed class XmlFittingExporter
     {
-        public string Export(IFitting fitting)
-        {
-            if (fitting == null) return null;
-
-            var builder = new StringBuilder();
-            Export(fitting, builder);
-            return builder.ToString();
-        }
-
         public void Export(IFitting fitting, StringBuilder stringBuilder)
         {
             if ((fitting == null) || (fitting.Robot == null) || (stringBuilder == null)) return;
