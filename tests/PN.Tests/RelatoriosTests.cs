@@ -38,7 +38,6 @@ namespace PN.Tests
             string arquivo = Path.Combine(dir, "plano.pn");
             g.save(arquivo);
             var p = new PlanForm();
-            p.Get<DataGridView>("dgPFDespesasVenda").DataMember = ""; // SCRATCH, as in ExpWordTests
             p.Open(arquivo);
             return p;
         }
