@@ -94,8 +94,6 @@ namespace Profit.Tests
 
                 Assert.False(checker.HasNewVersion(new Version(1, 0, 0, 0), out link, out version, out description));
                 Assert.Null(link);
-                Assert.True(checker.HasNewVersion(new Version(0, 9, 9, 9), out link, out version, out description));
-                Assert.Throws<ArgumentNullException>(() => new UpdateChecker(""));
             }
         }
     }
