@@ -504,7 +504,19 @@ namespace PN
             this.tributos.Tables["dtDeducao"].Columns.Add("Ano 5", typeof(double)).DefaultValue = 0D;
             this.tributos.Tables.Add("dtDeducao2");
             this.tributos.Tables["dtDeducao2"].Columns.Add("Descricao", typeof(string));
-            this.tributos.Tables["dtDeducao2"].Columns.Add("Ano 1", typeof(double)).DefaultValue = 0D;
+            // Months 1-12 and years 2-5, as ExpWord.getDeducaoBaseCalculoMes reads them.
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 1", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 2", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 3", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 4", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 5", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 6", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 7", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 8", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 9", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 10", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 11", typeof(double)).DefaultValue = 0D;
+            this.tributos.Tables["dtDeducao2"].Columns.Add("Mês 12", typeof(double)).DefaultValue = 0D;
             this.tributos.Tables["dtDeducao2"].Columns.Add("Ano 2", typeof(double)).DefaultValue = 0D;
             this.tributos.Tables["dtDeducao2"].Columns.Add("Ano 3", typeof(double)).DefaultValue = 0D;
             this.tributos.Tables["dtDeducao2"].Columns.Add("Ano 4", typeof(double)).DefaultValue = 0D;
