@@ -80,7 +80,7 @@ namespace PN.Tests
                 strTributoDespesaDesc = new[] { "Taxa" }, strTributoDespesaVlr = new[] { "10" },
                 strTributoLucroPFTLIRPJMargemLucroPresumida = "8", strTributoLucroPFTLIRPJAliquota = "15", strTributoLucroPFTLAddExceder = "20000",
                 strTributoLucroPFTLAddAliquota = "10", strTributoLucroPFTLCSLLMargemLucroPresumida = "12", strTributoLucroPFTLCSLLAliquota = "9",
-                strTributoLucroBaseIRPJANO = zeros(5), strTributoLucroBaseCSLLANO = zeros(5), strTributoLucroBaseIRPJCSLLANO = zeros(5),
+                strTributoLucroBaseIRPJANO = zeros(5), strTributoLucroBaseCSLLANO = zeros(5), strTributoLucroBaseIRPJCSLLANO = zeros(16),
                 strEstimativaFaturamentoPreco = new[] { "50", "100" }, strEstimativaFaturamentoDescontoAvista = zeros(2),
                 strEstimativaFaturamentoAvista = new[] { "100", "50" }, strEstimativaFaturamento30dias = new[] { "0", "50" },
                 strEstimativaFaturamento60dias = zeros(2), strEstimativaFaturamento90dias = zeros(2), strEstimativaFaturamento120dias = zeros(2),
@@ -223,6 +223,28 @@ namespace PN.Tests
             // Taxes follow the sales of the month before: 5% of 1.000 less 20 of credits, then
             // 5% of 1.500 less 30.
             Assert.Equal(new[] { "0,00", "0,00", "(30,00)", "(45,00)", "(30,00)", "(45,00)", "(30,00)" }, Linha(texto, "Tributo s/ faturamento"));
+        }
+
+        [Fact]
+        public void LucroReal_DescontaDeducaoPorUnidadeECustosDaBase()
+        {
+            XGlobal g = Plano();
+            g.empresa.strRegimeTributacao = "R";
+            g.financeiro.strTributoFaturamento = new[] { "ISS#5#5", "PIS#1#1" };
+            g.financeiro.strTributoFaturamentoDeducao[0] = "150";
+            string arquivo = Path.Combine(dir, "real.doc");
+            using (var p = AbrirPlano(g))
+            {
+                new ExpWord(p.Form).criarDocB(arquivo);
+            }
+
+            string texto = File.ReadAllText(arquivo);
+            // Month-1 deduction of 150 over the 15 units sold: 100 off A's PIS base, 50 off B's.
+            // Tax paid in month 2: 5% of 1.000 + 1% of (400 + 450) - 20 of credits = 38,50.
+            Assert.Equal("(38,50)", Linha(texto, "Tributo s/ faturamento")[2]);
+            // IRPJ + CSLL (24%) on revenue less variable cost (200) and the month's outflows:
+            // month 1: 1.000 - 200 - 500 = 300; month 2: 1.000 - 200 - 500 - 38,50 - 30 = 231,50.
+            Assert.Equal(new[] { "0,00", "(72,00)", "(55,56)" }, Linha(texto, "Provisão para IRPJ e CSLL").Take(3).ToArray());
         }
     }
 }
