@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using GARNERO;
-using PN;
 using PN.RN;
 using Xunit;
 
@@ -19,6 +18,7 @@ namespace PN.Tests
     public class ExpWordTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "pn-expword-" + Guid.NewGuid().ToString("N"));
+        private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
 
         public ExpWordTests()
         {
@@ -28,6 +28,7 @@ namespace PN.Tests
 
         public void Dispose()
         {
+            Thread.CurrentThread.CurrentCulture = cultura;
             Directory.Delete(dir, true);
         }
 
