@@ -171,13 +171,15 @@ namespace PN
             // The per-product tab is emptied separately because LimparCampos only resets the
             // values of known control types and does not remove controls.
             this.tabCVProdutosServ.Controls.Clear();
+            checkList = new GARNERO.CheckList();
+            financeiroIndicador = new GARNERO.FinanceiroIndicador();
 
             LimparCampos(this);
         }
 
         /// <summary>
-        /// Recurses only into containers that are not one of the cleared types. Grids bound to
-        /// DataSources other than DataGrid, such as DataGridView, are not cleared here.
+        /// Recurses only into containers that are not one of the cleared types. A DataGridView is
+        /// emptied through the table it shows (limparGrid).
         /// </summary>
         private void LimparCampos(Control controlPai)
         {
@@ -187,6 +189,7 @@ namespace PN
                 else if (controle is CheckBox) { ((CheckBox)controle).Checked = false; }
                 else if (controle is ComboBox) { ((ComboBox)controle).Text = ""; }
                 else if (controle is DataGrid) { ((DataGrid)controle).DataSource = null; }
+                else if (controle is DataGridView) { limparGrid((DataGridView)controle); }
                 else if (controle is RadioButton) { ((RadioButton)controle).Checked = false; }
                 else if (controle.Controls.Count > 0) { LimparCampos(controle); }
             }

@@ -287,5 +287,17 @@ namespace PN
         }
 
         #endregion FINANCEIRO
+
+        /// <summary>
+        /// Empties what a grid shows: the rows of its bound table, or its own rows when unbound.
+        /// </summary>
+        private static void limparGrid(DataGridView grid)
+        {
+            object fonte = grid.DataSource is BindingSource ? ((BindingSource)grid.DataSource).List : grid.DataSource;
+            if (fonte is DataView) ((DataView)fonte).Table.Clear();
+            else if (fonte is DataSet) ((DataSet)fonte).Tables[grid.DataMember].Clear();
+            else if (fonte is DataTable) ((DataTable)fonte).Clear();
+            else if (fonte == null) grid.Rows.Clear();
+        }
     }
 }

@@ -2244,8 +2244,7 @@ namespace PN
             this.dgPFDespesasVenda.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgPFDespesasVenda.RowHeadersWidth = 20;
             this.dgPFDespesasVenda.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "Descricao", DataPropertyName = "Descricao", HeaderText = "Despesa", Width = 200 });
-            this.dgPFDespesasVenda.DataMember = "DespesaVenda";
-            this.dgPFDespesasVenda.DataSource = this.tributos;
+            this.dgPFDespesasVenda.DataSource = this.tributos.Tables["DespesaVenda"];
             this.dgPFDespesasVenda.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgPFDespesasVenda_EditingControlShowing);
             // 
             // tabTributoDespesa

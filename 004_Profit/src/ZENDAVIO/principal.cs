@@ -73,6 +73,8 @@ namespace PN
 		private void loadConfiguracao(Configuracao configuracao)
 		{
 			this.configuracao = configuracao;
+			// The file's per-product values follow its own product list, so none is realigned.
+			produtoServicoAnterior = null;
 			ajustarPrincipalXConfig();
 		}
 		#endregion
