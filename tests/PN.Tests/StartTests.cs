@@ -1,0 +1,45 @@
+using System;
+using System.Reflection;
+using Xunit;
+
+namespace PN.Tests
+{
+    /// <summary>
+    /// Job A1. Main → principal → principal_Load, whose first step vde() stays in force (its date
+    /// is past); the test starts behind it with what principal_Load runs after vde().
+    /// </summary>
+    public class StartTests
+    {
+        [Fact]
+        public void Start_behind_the_expiry_check_applies_title_and_edition()
+        {
+            using (principal form = new principal(""))
+            {
+                typeof(principal).GetMethod("trataVersao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+                Assert.Equal(RN.Versao.tituloProfit, form.Text);
+                Assert.Equal(RN.Versao.exporta, form.menuItem2.Enabled);
+                Assert.Equal(RN.Versao.exporta, form.menuItem4.Enabled);
+                Assert.Equal(RN.Versao.geraGrafico, form.miVPL.Enabled);
+                Assert.Equal(RN.Versao.simulador, form.btSimuladorAnaliseViabilidade.Enabled);
+            }
+        }
+
+        /// <summary>
+        /// Main asks RN.Reg unless Versao.SemVerificarLicenca; the licence service (stand-in at
+        /// the settings' address) refuses, and a service that can't be reached is a refusal too.
+        /// </summary>
+        [Fact]
+        public void Reg_is_refused_by_the_licence_service_and_when_it_is_unreachable()
+        {
+            Uri endereco = new Uri(Properties.Settings.Default.RegistroWS);
+            Assert.True(endereco.IsLoopback);
+            using (LicenceService.Servidor servico = new LicenceService.Servidor(endereco.GetLeftPart(UriPartial.Authority) + "/"))
+            {
+                Assert.False(new RN.Reg().verificaSoftwareLiberado(false));
+                Assert.Equal(1, servico.Pedidos);
+            }
+            Assert.False(new RN.Reg().verificaSoftwareLiberado(false));
+        }
+    }
+}
