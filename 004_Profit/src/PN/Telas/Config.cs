@@ -203,7 +203,7 @@ namespace PN.Telas
             this.btOk.BackColor = System.Drawing.SystemColors.Control;
             this.btOk.Location = new System.Drawing.Point(198, 480);
             this.btOk.Name = "btOk";
-            this.btOk.Size = new System.Drawing.Size(75, 20);
+            this.btOk.Size = new System.Drawing.Size(75, 23);
             this.btOk.TabIndex = 17;
             this.btOk.Text = "Confirmar";
             this.btOk.UseVisualStyleBackColor = false;
@@ -263,7 +263,7 @@ namespace PN.Telas
             this.btCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btCancel.Location = new System.Drawing.Point(320, 480);
             this.btCancel.Name = "btCancel";
-            this.btCancel.Size = new System.Drawing.Size(75, 20);
+            this.btCancel.Size = new System.Drawing.Size(75, 23);
             this.btCancel.TabIndex = 18;
             this.btCancel.Text = "Cancelar";
             this.btCancel.UseVisualStyleBackColor = false;
@@ -300,7 +300,9 @@ namespace PN.Telas
             // prodServBindingSource
             // 
             this.prodServBindingSource.DataMember = "ProdServ";
-            this.prodServBindingSource.DataSource = this.configuracaoBindingSource;
+            // Bound to the data set itself: Mono does not pass a DataMember through a BindingSource
+            // that lists a whole DataSet, so the grid would show none of the table's rows.
+            this.prodServBindingSource.DataSource = this.dsConfiguracao;
             // 
             // configuracaoBindingSource
             // 
@@ -393,7 +395,9 @@ namespace PN.Telas
             // elaboradoresBindingSource2
             // 
             this.elaboradoresBindingSource2.DataMember = "Elaboradores";
-            this.elaboradoresBindingSource2.DataSource = this.configuracaoBindingSource;
+            // Bound to the data set itself: Mono does not pass a DataMember through a BindingSource
+            // that lists a whole DataSet, so the grid would show none of the table's rows.
+            this.elaboradoresBindingSource2.DataSource = this.dsConfiguracao;
             // 
             // elaboradoresBindingSource
             // 
