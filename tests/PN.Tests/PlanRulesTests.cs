@@ -86,5 +86,26 @@ namespace PN.Tests
                 Assert.Equal(12.5, Convert.ToDouble(q.Table("dsPFEstimativaFaturamento", "tbReceitasVendasI").Rows[1]["dcPreco"]));
             }
         }
+
+        [Fact]
+        public void APlanLeftWithoutProductsStillOpens()
+        {
+            string arquivo = PlanForm.TempPlan();
+            using (PlanForm p = PlanJobsTests.FilledPlan(arquivo))
+            {
+                // Emptying the product list leaves the per-product grids as they were
+                // (ajustarPrincipalXConfig skips them), but none of them may reach the file.
+                p.Configure(arquivo, "3");
+                p.Save(arquivo);
+            }
+
+            using (var q = new PlanForm())
+            {
+                q.Open(arquivo);
+                Assert.Null(q.Configuracao.strProdutosServiços);
+                Assert.Equal("ICMS", q.Table("tributos", "TributoFaturamento").Rows[3][0]);
+                Assert.Equal("Forno", q.Table("investFixo1", "InvestFixo").Rows[0]["Descrição"]);
+            }
+        }
     }
 }

@@ -90,8 +90,12 @@ namespace PN
 
             #region TRIBUTOS
 
+            // The tables that ajustarPrincipalXConfig builds for the products (one row per product,
+            // or the single rows of ajustaAnosFaturamento) are read only while products are
+            // configured: that step leaves them as they were when the list is emptied.
+            bool comProdutos = configuracao.strProdutosServiços != null;
             financeiro.strTributoFaturamento = getLinhas(tributos.Tables["TributoFaturamento"]);
-            if (tributos.Tables["dtDeducao"].Rows.Count > 0)
+            if (comProdutos && tributos.Tables["dtDeducao"].Rows.Count > 0)
             {
                 financeiro.strTributoFaturamentoDeducao = getCelulas(tributos.Tables["dtDeducao"].Rows[0], 0);
             }
@@ -119,7 +123,7 @@ namespace PN
                 financeiro.strTributoLucroBaseCSLLANO[j] = ((TextBox)tabTributoLucro.Controls.Find("tbxPFTLCSLLANO" + (j + 1).ToString(), true)[0]).Text;
             }
             // Column 0 holds the "IRPJ e CSLL" label, so the values start at column 1.
-            if (tributos.Tables["dtDeducao2"].Rows.Count > 0)
+            if (comProdutos && tributos.Tables["dtDeducao2"].Rows.Count > 0)
             {
                 financeiro.strTributoLucroBaseIRPJCSLLANO = getCelulas(tributos.Tables["dtDeducao2"].Rows[0], 1);
             }
@@ -129,7 +133,7 @@ namespace PN
             #region ESTIMATIVA DE FATURAMENTO
 
             tabela = dsPFEstimativaFaturamento.Tables["tbReceitasVendasI"];
-            if (tabela.Rows.Count > 0)
+            if (comProdutos && tabela.Rows.Count > 0)
             {
                 financeiro.strEstimativaFaturamentoPreco = getColuna(tabela, "dcPreco");
                 financeiro.strEstimativaFaturamentoDescontoAvista = getColuna(tabela, "dcDescAvista");
@@ -146,14 +150,14 @@ namespace PN
                 financeiro.strEstimativaFaturamentoRV2Serie = "D";
 
             tabela = dsPFEstimativaFaturamento.Tables["tdSerieUniforme"];
-            if (tabela.Rows.Count > 0)
+            if (comProdutos && tabela.Rows.Count > 0)
             {
                 financeiro.strEstimativaFaturamentoRV2UniformeProdServ = getColuna(tabela, "dcProdServUni");
                 financeiro.strEstimativaFaturamentoRV2UniformeQuantidade = getColuna(tabela, "dcQtdUniforme");
             }
 
             tabela = dsPFEstimativaFaturamento.Tables["tdSerieDisforme"];
-            if (tabela.Rows.Count > 0)
+            if (comProdutos && tabela.Rows.Count > 0)
             {
                 financeiro.strEstimativaFaturamentoRV2DisformeProdServ = getColuna(tabela, "dcProdServDis");
                 financeiro.strEstimativaFaturamentoRV2DisformeMes1 = getColuna(tabela, "dcMes1");
@@ -172,7 +176,7 @@ namespace PN
 
             financeiro.strEstimativaFaturamentoReceitasFinanceiras1 = tbxPFEFReceitasFinanceiras1.Text;
             financeiro.strEstimativaFaturamentoReceitasFinanceiras2 = tbxPFEFReceitasFinanceiras2.Text;
-            if (dsPFEstimativaFaturamento.Tables["tbReceitaAdicional"].Rows.Count > 0)
+            if (comProdutos && dsPFEstimativaFaturamento.Tables["tbReceitaAdicional"].Rows.Count > 0)
             {
                 financeiro.strEstimativaFaturamentoReceitasAdicionais = getCelulas(dsPFEstimativaFaturamento.Tables["tbReceitaAdicional"].Rows[0], 0);
             }
@@ -260,14 +264,15 @@ namespace PN
         /// Each row as one '#'-joined string, which the loaders split back by position: the
         /// description column, then one column per product in the configured order (the order in
         /// which a fresh form builds the product columns and ExpWord reads them, at produto + 1),
-        /// whatever order the columns took in the table. Null when the table has no rows.
+        /// whatever order the columns took in the table; with no products configured, only the
+        /// description. Null when the table has no rows.
         /// </summary>
         private string[] getLinhas(DataTable tabela)
         {
             if (tabela.Rows.Count == 0)
                 return null;
 
-            string[] colunas = new string[tabela.Columns.Count];
+            string[] colunas = new string[configuracao.strProdutosServiços == null ? 1 : tabela.Columns.Count];
             colunas[0] = tabela.Columns[0].ColumnName;
             if (configuracao.strProdutosServiços != null && configuracao.strProdutosServiços.Length == tabela.Columns.Count - 1)
                 configuracao.strProdutosServiços.CopyTo(colunas, 1);

@@ -42,7 +42,7 @@ namespace PN
 			parametros.strConjecturaCenarioVolumeVendasOtimista = tbxParametroCCVolumeVendaOtimista.Text;
 			parametros.strConjecturaCenarioVolumeVendasPessimista = tbxParametroCCVolumeVendaPessimista.Text;
 			parametros.strConjecturaCenarioObs = tbxParametroCCObs.Text;
-			if (dsParametros.Tables["dtEvolucaoVendas"].Rows.Count > 0)
+			if (configuracao.strProdutosServiços != null && dsParametros.Tables["dtEvolucaoVendas"].Rows.Count > 0)
 			{
 				// The four year arrays share one length and index, so position i in each belongs
 				// to grid row i.
