@@ -15,7 +15,7 @@ namespace PN.Tests
     /// <summary>
     /// The chart jobs (A17-A20) behind the expiry check: the chart menu handlers save the plan
     /// (save() runs vde()) and check it with verificarAntesExportar before opening the report
-    /// form, so each test opens ExpWordTests' two-product plan (2 years, probabilities 60/20/20,
+    /// form, so each test opens ExpWordTests' two-product plan (2 years,
     /// sales volume 90% pessimistic and 110% optimistic) on the main window, builds the report
     /// form on it and reads the rows its load hands the report viewer.
     /// </summary>
@@ -172,28 +172,6 @@ namespace PN.Tests
                 var pessimista = new Relatorios.fcAnos(p.Form, "E");
                 Assert.Equal(new[] { 12575.0, 10800 }, Coluna(Linhas(pessimista), "ENTRADAS"));
                 Assert.EndsWith("Pessimista", pessimista.Text);
-            }
-        }
-
-        [Fact]
-        public void Media_PesaCadaCenarioPelaSuaProbabilidade()
-        {
-            RN.XGlobal g = ExpWordTests.Plano();
-            g.parametros.strPremissasProbabilidadeProvavel = "50";
-            g.parametros.strPremissasProbabilidadePessimista = "10";
-            g.parametros.strPremissasProbabilidadeOtimista = "40";
-            using (var p = AbrirPlano(g))
-            {
-                foreach (Form form in new Form[] { new Relatorios.VPL(p.Form), new Relatorios.TIR(p.Form), new Relatorios.TR(p.Form), new Relatorios.payBack(p.Form) })
-                {
-                    foreach (DataRow l in Linhas(form))
-                    {
-                        double esperado = 0.5 * (double)l["PROVAVEL"] + 0.1 * (double)l["PESSIMISTA"] + 0.4 * (double)l["OTIMISTA"];
-                        Assert.Equal(esperado, (double)l["MEDIA"], 6);
-                    }
-                }
-                // Payback: 40% of the optimistic 21 months.
-                Assert.Equal(8.4, (double)Linhas(new Relatorios.payBack(p.Form)).Single()["MEDIA"], 6);
             }
         }
 

@@ -15,10 +15,10 @@ namespace PN.DS
             this.Tables.Add(criarTabela("breakEven", null, "PROVAVEL", "OTIMISTA", "PESSIMISTA"));
             this.Tables.Add(criarTabela("fcMes", "PERIODO", "ENTRADAS", "SAIDAS", "FLUXO", "SALDO"));
             this.Tables.Add(criarTabela("fcAnos", "PERIODO", "ENTRADAS", "SAIDAS", "FLUXO", "SALDO"));
-            this.Tables.Add(criarTabela("VPL", "ANO", "PROVAVEL", "OTIMISTA", "PESSIMISTA", "MEDIA"));
-            this.Tables.Add(criarTabela("TIR", "ANO", "PROVAVEL", "OTIMISTA", "PESSIMISTA", "MEDIA"));
-            this.Tables.Add(criarTabela("TR", "ANO", "PROVAVEL", "OTIMISTA", "PESSIMISTA", "MEDIA"));
-            this.Tables.Add(criarTabela("payBack", null, "PROVAVEL", "OTIMISTA", "PESSIMISTA", "MEDIA"));
+            this.Tables.Add(criarTabela("VPL", "ANO", "PROVAVEL", "OTIMISTA", "PESSIMISTA"));
+            this.Tables.Add(criarTabela("TIR", "ANO", "PROVAVEL", "OTIMISTA", "PESSIMISTA"));
+            this.Tables.Add(criarTabela("TR", "ANO", "PROVAVEL", "OTIMISTA", "PESSIMISTA"));
+            this.Tables.Add(criarTabela("payBack", null, "PROVAVEL", "OTIMISTA", "PESSIMISTA"));
         }
 
         private static DataTable criarTabela(string nome, string rotulo, params string[] valores)

@@ -5,8 +5,7 @@ namespace PN.Relatorios
 {
     /// <summary>
     /// Fills the scenario-comparison tables of the VPL, TIR, TR and payBack reports: one column per
-    /// scenario ("P" likely, "O" optimistic, "E" pessimistic) and MEDIA, the mean weighted by the
-    /// scenario probabilities of the plan's parameters.
+    /// scenario ("P" likely, "O" optimistic, "E" pessimistic).
     /// </summary>
     internal static class Cenarios
     {
@@ -20,27 +19,22 @@ namespace PN.Relatorios
             string[,] analiseProvavel = word.getAnaliseViablidadeRisco("P");
             string[,] analiseOtimista = word.getAnaliseViablidadeRisco("O");
             string[,] analisePessimista = word.getAnaliseViablidadeRisco("E");
-            GARNERO.Parametros parametros = telaPrincipal.loadForWord().parametros;
 
             tabela.Clear();
             for (int c = 2; c < analiseProvavel.GetLength(1); c++)
             {
                 DataRow row = tabela.NewRow();
                 row["ANO"] = analiseProvavel[1, c];
-                preencherValores(row, parametros, valor(analiseProvavel[linha, c]), valor(analiseOtimista[linha, c]), valor(analisePessimista[linha, c]));
+                preencherValores(row, valor(analiseProvavel[linha, c]), valor(analiseOtimista[linha, c]), valor(analisePessimista[linha, c]));
                 tabela.Rows.Add(row);
             }
         }
 
-        public static void preencherValores(DataRow row, GARNERO.Parametros parametros, double provavel, double otimista, double pessimista)
+        public static void preencherValores(DataRow row, double provavel, double otimista, double pessimista)
         {
             row["PROVAVEL"] = provavel;
             row["OTIMISTA"] = otimista;
             row["PESSIMISTA"] = pessimista;
-            row["MEDIA"] = UTL.Formulas.calcularMediaAC2(provavel, pessimista, otimista,
-                UTL.Formulas.TOdouble(parametros.strPremissasProbabilidadeProvavel),
-                UTL.Formulas.TOdouble(parametros.strPremissasProbabilidadePessimista),
-                UTL.Formulas.TOdouble(parametros.strPremissasProbabilidadeOtimista));
         }
 
         /// <summary>

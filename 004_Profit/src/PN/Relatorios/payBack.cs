@@ -28,7 +28,7 @@ namespace PN.Relatorios
 
             this.relatorios.Tables["payBack"].Clear();
             DataRow row = this.relatorios.Tables["payBack"].NewRow();
-            Cenarios.preencherValores(row, this.telaPrincipal.loadForWord().parametros, payBackProvavel, payBackOtimista, payBackPessimista);
+            Cenarios.preencherValores(row, payBackProvavel, payBackOtimista, payBackPessimista);
             this.relatorios.Tables["payBack"].Rows.Add(row);
 
             this.reportViewer1.RefreshReport();
