@@ -224,6 +224,9 @@ namespace PN.Tests
             // Taxes follow the sales of the month before: 5% of 1.000 less 20 of credits, then
             // 5% of 1.500 less 30.
             Assert.Equal(new[] { "0,00", "0,00", "(30,00)", "(45,00)", "(30,00)", "(45,00)", "(30,00)" }, Linha(texto, "Tributo s/ faturamento"));
+            // Year 1 pays on the sales of months 1-11: 5% of 13.500 less 270 of credits; year 2
+            // repeats them and adds month 12's 75 less its 30 of credits.
+            Assert.Equal(new[] { "(405,00)", "(450,00)" }, Linha(texto, "Tributo s/ faturamento", 2));
         }
 
         [Fact]

@@ -281,11 +281,13 @@ namespace PN.RN
         }
 
         /// <summary>
-        /// Tax credit on the variable cost of one product's sales in the month.
+        /// Tax credit on the variable cost of one product's sales in the month. mes is the table
+        /// column less one (2 to 13 for months 1 to 12), as getValorReceitasVendasMesImpostoFaturamento
+        /// passes it for the month whose sales it taxes.
         /// </summary>
         private double getvalorCustoVariavelCreditoTributosMes(int mes, int produto)
         {
-            return getCustoVariavelUnitarioProduto(global.financeiro.strCustoVariavelCredito, produto) * Formulas.TOdouble(getQuantidadeProduto(produto, mes - 2));
+            return getCustoVariavelUnitarioProduto(global.financeiro.strCustoVariavelCredito, produto) * Formulas.TOdouble(getQuantidadeProduto(produto, mes - 1));
         }
 
         /// <summary>
@@ -296,7 +298,7 @@ namespace PN.RN
             double total = 0;
             for (int ct = 0; ct < numProdutosServicos; ct++)
             {
-                total += getvalorCustoVariavelCreditoTributosMes(mes, ct);
+                total += getvalorCustoVariavelCreditoTributosMes(mes - 1, ct);
             }
             return Formulas.formatarNumero(total);
         }
