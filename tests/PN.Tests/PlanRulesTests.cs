@@ -88,6 +88,24 @@ namespace PN.Tests
         }
 
         [Fact]
+        public void AnEmptiedNumericCellIsSavedAsZeroAndOpensAgain()
+        {
+            string arquivo = PlanForm.TempPlan();
+            using (PlanForm p = PlanJobsTests.FilledPlan(arquivo))
+            {
+                // What a grid writes to its table when the user empties a cell.
+                p.Table("investFixo1", "InvestFixo").Rows[0]["Qtd"] = DBNull.Value;
+                p.Save(arquivo);
+            }
+
+            using (var q = new PlanForm())
+            {
+                q.Open(arquivo);
+                Assert.Equal(0, Convert.ToDouble(q.Table("investFixo1", "InvestFixo").Rows[0]["Qtd"]));
+            }
+        }
+
+        [Fact]
         public void APlanLeftWithoutProductsStillOpens()
         {
             string arquivo = PlanForm.TempPlan();

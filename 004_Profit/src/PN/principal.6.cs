@@ -294,6 +294,17 @@ namespace PN
         #endregion FINANCEIRO
 
         /// <summary>
+        /// A numeric cell the user empties takes its column's default (0) instead of DBNull: the
+        /// totals and the loaders read every cell of a double column as a number, and the "" that
+        /// DBNull is saved as would not load back into the column.
+        /// </summary>
+        private void celulaNumericaVazia(object sender, DataColumnChangeEventArgs e)
+        {
+            if (e.ProposedValue == DBNull.Value && e.Column.DataType == typeof(double))
+                e.ProposedValue = e.Column.DefaultValue;
+        }
+
+        /// <summary>
         /// Empties what a grid shows: the rows of its bound table, or its own rows when unbound.
         /// </summary>
         private static void limparGrid(DataGridView grid)

@@ -578,6 +578,9 @@ namespace PN
             this.dsParametros.Tables["dtEvolucaoVendas"].Columns.Add("Ano 3", typeof(double)).DefaultValue = 0D;
             this.dsParametros.Tables["dtEvolucaoVendas"].Columns.Add("Ano 4", typeof(double)).DefaultValue = 0D;
             this.dsParametros.Tables["dtEvolucaoVendas"].Columns.Add("Ano 5", typeof(double)).DefaultValue = 0D;
+            foreach (System.Data.DataSet numeros in new System.Data.DataSet[] { this.CapitalSocial, this.investFixo1, this.Ampliacoes, this.tributos, this.dsPFEstimativaFaturamento, this.dsParametros })
+                foreach (System.Data.DataTable tabela in numeros.Tables)
+                    tabela.ColumnChanging += new System.Data.DataColumnChangeEventHandler(this.celulaNumericaVazia);
             // 
             // dsMarketing
             // 
