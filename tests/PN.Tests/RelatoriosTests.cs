@@ -51,31 +51,6 @@ namespace PN.Tests
             return ((IList)((BindingSource)fonte.Value).List).Cast<DataRowView>().Select(l => l.Row).ToArray();
         }
 
-        /// <summary>
-        /// Runs acao and answers each message box it opens with resposta (Mono's message box
-        /// buttons carry no DialogResult, so the box's own result is set); returns how many.
-        /// </summary>
-        internal static int Responder(Action acao, DialogResult resposta)
-        {
-            int respondidas = 0;
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form aberto in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (aberto.Modal && aberto.GetType().Name == "MessageBoxForm")
-                    {
-                        respondidas++;
-                        aberto.DialogResult = resposta;
-                    }
-                }
-            };
-            timer.Start();
-            try { acao(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return respondidas;
-        }
-
         private static double[] Coluna(DataRow[] linhas, string coluna) =>
             linhas.Select(l => Math.Round((double)l[coluna], 2)).ToArray();
 
@@ -182,19 +157,19 @@ namespace PN.Tests
             {
                 // The plan invests 3.500 against 5.000 of capital: the user is told and chooses.
                 bool resultado = true;
-                Assert.Equal(1, Responder(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.No));
+                Assert.Equal(1, PlanForm.AnswerMessageBox(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.No));
                 Assert.False(resultado);
-                Assert.Equal(1, Responder(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.Yes));
+                Assert.Equal(1, PlanForm.AnswerMessageBox(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.Yes));
                 Assert.True(resultado);
 
                 // Capital equal to the investment: no message.
                 p.Text("tbxPFEstrCapInstEmp").Text = "3500";
-                Assert.Equal(0, Responder(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.OK));
+                Assert.Equal(0, PlanForm.AnswerMessageBox(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.OK));
                 Assert.True(resultado);
 
                 // Without products the plan is not configured: an error and no chart.
                 p.Configuracao.strProdutosServiços = new string[0];
-                Assert.Equal(1, Responder(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.OK));
+                Assert.Equal(1, PlanForm.AnswerMessageBox(() => resultado = (bool)p.Call("verificarAntesExportar"), DialogResult.OK));
                 Assert.False(resultado);
             }
         }

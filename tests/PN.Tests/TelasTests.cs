@@ -124,7 +124,7 @@ namespace PN.Tests
 
                 // Payback takes whole months: "2,5" is refused and the analysis stays as it was.
                 Campo<TextBox>(d, "tbxResultado").Text = "2,5";
-                Assert.Equal(1, RelatoriosTests.Responder(() => Clicar(d, "btGerar_Click"), DialogResult.OK));
+                Assert.Equal(1, PlanForm.AnswerMessageBox(() => Clicar(d, "btGerar_Click"), DialogResult.OK));
                 Assert.Equal(analise, Campo<TextBox>(d, "tbxAnalise").Text);
             }
         }
