@@ -23,9 +23,9 @@ namespace PN
             DataTable tabela = investFixo1.Tables["InvestFixo"];
             if (tabela.Rows.Count > 0)
             {
-                financeiro.strInvFixoDescricao = getColuna(tabela, "Descrição");
-                financeiro.strInvFixoQuantidade = getColuna(tabela, "Qtd");
-                financeiro.strInvFixoValor = getColuna(tabela, "Vlr_unitario");
+                financeiro.strInvFixoDescricao = UTL.Funcao.Grid.getDadosDataTable(tabela, "Descrição");
+                financeiro.strInvFixoQuantidade = UTL.Funcao.Grid.getDadosDataTable(tabela, "Qtd");
+                financeiro.strInvFixoValor = UTL.Funcao.Grid.getDadosDataTable(tabela, "Vlr_unitario");
             }
 
             financeiro.strCapGiroReservaContigencia = tbxPFinReservaCont.Text;
@@ -37,11 +37,11 @@ namespace PN
             tabela = investFixo1.Tables["EstrCapital"];
             if (tabela.Rows.Count > 0)
             {
-                financeiro.strEstrCapDescricao = getColuna(tabela, "Descricao");
-                financeiro.strEstrCapValor = getColuna(tabela, "Valor");
-                financeiro.strEstrCapJuros = getColuna(tabela, "Juros");
-                financeiro.strEstrCapParcelas = getColuna(tabela, "Parcelas");
-                financeiro.strEstrCapCarencia = getColuna(tabela, "Carencia");
+                financeiro.strEstrCapDescricao = UTL.Funcao.Grid.getDadosDataTable(tabela, "Descricao");
+                financeiro.strEstrCapValor = UTL.Funcao.Grid.getDadosDataTable(tabela, "Valor");
+                financeiro.strEstrCapJuros = UTL.Funcao.Grid.getDadosDataTable(tabela, "Juros");
+                financeiro.strEstrCapParcelas = UTL.Funcao.Grid.getDadosDataTable(tabela, "Parcelas");
+                financeiro.strEstrCapCarencia = UTL.Funcao.Grid.getDadosDataTable(tabela, "Carencia");
             }
 
             #endregion
@@ -51,26 +51,26 @@ namespace PN
             tabela = Ampliacoes.Tables["CapProprio"];
             if (tabela.Rows.Count > 0)
             {
-                financeiro.strAmpCapPropValor = getColuna(tabela, "Valor");
-                financeiro.strAmpCapPropDataEntrada = getColuna(tabela, "Dt_Entrada");
-                financeiro.strAmpCapPropImpactoCustoFixo = getColuna(tabela, "ImpactoCustoFixo");
+                financeiro.strAmpCapPropValor = UTL.Funcao.Grid.getDadosDataTable(tabela, "Valor");
+                financeiro.strAmpCapPropDataEntrada = UTL.Funcao.Grid.getDadosDataTable(tabela, "Dt_Entrada");
+                financeiro.strAmpCapPropImpactoCustoFixo = UTL.Funcao.Grid.getDadosDataTable(tabela, "ImpactoCustoFixo");
             }
             tabela = Ampliacoes.Tables["Emprestimos"];
             if (tabela.Rows.Count > 0)
             {
-                financeiro.strAmpEmpValor = getColuna(tabela, "Valor");
-                financeiro.strAmpEmpJuros = getColuna(tabela, "Juros");
-                financeiro.strAmpEmpParcelas = getColuna(tabela, "Parcelas");
-                financeiro.strAmpEmpCarencia = getColuna(tabela, "Carencia");
-                financeiro.strAmpEmpDataEntrada = getColuna(tabela, "Dt_Entrada");
-                financeiro.strAmpEmpImpactoCustoFixo = getColuna(tabela, "ImpactoCustoFixo");
+                financeiro.strAmpEmpValor = UTL.Funcao.Grid.getDadosDataTable(tabela, "Valor");
+                financeiro.strAmpEmpJuros = UTL.Funcao.Grid.getDadosDataTable(tabela, "Juros");
+                financeiro.strAmpEmpParcelas = UTL.Funcao.Grid.getDadosDataTable(tabela, "Parcelas");
+                financeiro.strAmpEmpCarencia = UTL.Funcao.Grid.getDadosDataTable(tabela, "Carencia");
+                financeiro.strAmpEmpDataEntrada = UTL.Funcao.Grid.getDadosDataTable(tabela, "Dt_Entrada");
+                financeiro.strAmpEmpImpactoCustoFixo = UTL.Funcao.Grid.getDadosDataTable(tabela, "ImpactoCustoFixo");
             }
             tabela = Ampliacoes.Tables["ResgAppFin"];
             if (tabela.Rows.Count > 0)
             {
-                financeiro.strAmpResgAplValor = getColuna(tabela, "Valor");
-                financeiro.strAmpResgAplDataEntrada = getColuna(tabela, "Dt_Entrada");
-                financeiro.strAmpResgAplImpactoCustoFixo = getColuna(tabela, "ImpactoCustoFixo");
+                financeiro.strAmpResgAplValor = UTL.Funcao.Grid.getDadosDataTable(tabela, "Valor");
+                financeiro.strAmpResgAplDataEntrada = UTL.Funcao.Grid.getDadosDataTable(tabela, "Dt_Entrada");
+                financeiro.strAmpResgAplImpactoCustoFixo = UTL.Funcao.Grid.getDadosDataTable(tabela, "ImpactoCustoFixo");
             }
 
             #endregion
@@ -80,8 +80,8 @@ namespace PN
             tabela = investFixo1.Tables["CustoFixo"];
             if (tabela.Rows.Count > 0)
             {
-                financeiro.strCustoFixoDescricao = getColuna(tabela, "Descricao");
-                financeiro.strCustoFixoValorMensal = getColuna(tabela, "ValorMensal");
+                financeiro.strCustoFixoDescricao = UTL.Funcao.Grid.getDadosDataTable(tabela, "Descricao");
+                financeiro.strCustoFixoValorMensal = UTL.Funcao.Grid.getDadosDataTable(tabela, "ValorMensal");
             }
 
             atuCustoVariavel(financeiro);
@@ -104,8 +104,8 @@ namespace PN
             tabela = tributos.Tables["TributoDespesa"];
             if (tabela.Rows.Count > 0)
             {
-                financeiro.strTributoDespesaDesc = getColuna(tabela, "DespesaDesc");
-                financeiro.strTributoDespesaVlr = getColuna(tabela, "DespesaVlr");
+                financeiro.strTributoDespesaDesc = UTL.Funcao.Grid.getDadosDataTable(tabela, "DespesaDesc");
+                financeiro.strTributoDespesaVlr = UTL.Funcao.Grid.getDadosDataTable(tabela, "DespesaVlr");
             }
 
             financeiro.strTributoLucroPFTLIRPJMargemLucroPresumida = tbxPFTLIRPJMargemLucroPresumida.Text;
@@ -135,13 +135,13 @@ namespace PN
             tabela = dsPFEstimativaFaturamento.Tables["tbReceitasVendasI"];
             if (comProdutos && tabela.Rows.Count > 0)
             {
-                financeiro.strEstimativaFaturamentoPreco = getColuna(tabela, "dcPreco");
-                financeiro.strEstimativaFaturamentoDescontoAvista = getColuna(tabela, "dcDescAvista");
-                financeiro.strEstimativaFaturamentoAvista = getColuna(tabela, "dcAvista");
-                financeiro.strEstimativaFaturamento30dias = getColuna(tabela, "dc30dias");
-                financeiro.strEstimativaFaturamento60dias = getColuna(tabela, "dc60dias");
-                financeiro.strEstimativaFaturamento90dias = getColuna(tabela, "dc90dias");
-                financeiro.strEstimativaFaturamento120dias = getColuna(tabela, "dc120dias");
+                financeiro.strEstimativaFaturamentoPreco = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcPreco");
+                financeiro.strEstimativaFaturamentoDescontoAvista = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcDescAvista");
+                financeiro.strEstimativaFaturamentoAvista = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcAvista");
+                financeiro.strEstimativaFaturamento30dias = UTL.Funcao.Grid.getDadosDataTable(tabela, "dc30dias");
+                financeiro.strEstimativaFaturamento60dias = UTL.Funcao.Grid.getDadosDataTable(tabela, "dc60dias");
+                financeiro.strEstimativaFaturamento90dias = UTL.Funcao.Grid.getDadosDataTable(tabela, "dc90dias");
+                financeiro.strEstimativaFaturamento120dias = UTL.Funcao.Grid.getDadosDataTable(tabela, "dc120dias");
             }
 
             if (rdbSerieUniforme.Checked)
@@ -152,26 +152,26 @@ namespace PN
             tabela = dsPFEstimativaFaturamento.Tables["tdSerieUniforme"];
             if (comProdutos && tabela.Rows.Count > 0)
             {
-                financeiro.strEstimativaFaturamentoRV2UniformeProdServ = getColuna(tabela, "dcProdServUni");
-                financeiro.strEstimativaFaturamentoRV2UniformeQuantidade = getColuna(tabela, "dcQtdUniforme");
+                financeiro.strEstimativaFaturamentoRV2UniformeProdServ = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcProdServUni");
+                financeiro.strEstimativaFaturamentoRV2UniformeQuantidade = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcQtdUniforme");
             }
 
             tabela = dsPFEstimativaFaturamento.Tables["tdSerieDisforme"];
             if (comProdutos && tabela.Rows.Count > 0)
             {
-                financeiro.strEstimativaFaturamentoRV2DisformeProdServ = getColuna(tabela, "dcProdServDis");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes1 = getColuna(tabela, "dcMes1");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes2 = getColuna(tabela, "dcMes2");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes3 = getColuna(tabela, "dcMes3");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes4 = getColuna(tabela, "dcMes4");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes5 = getColuna(tabela, "dcMes5");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes6 = getColuna(tabela, "dcMes6");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes7 = getColuna(tabela, "dcMes7");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes8 = getColuna(tabela, "dcMes8");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes9 = getColuna(tabela, "dcMes9");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes10 = getColuna(tabela, "dcMes10");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes11 = getColuna(tabela, "dcMes11");
-                financeiro.strEstimativaFaturamentoRV2DisformeMes12 = getColuna(tabela, "dcMes12");
+                financeiro.strEstimativaFaturamentoRV2DisformeProdServ = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcProdServDis");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes1 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes1");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes2 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes2");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes3 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes3");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes4 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes4");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes5 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes5");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes6 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes6");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes7 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes7");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes8 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes8");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes9 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes9");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes10 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes10");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes11 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes11");
+                financeiro.strEstimativaFaturamentoRV2DisformeMes12 = UTL.Funcao.Grid.getDadosDataTable(tabela, "dcMes12");
             }
 
             financeiro.strEstimativaFaturamentoReceitasFinanceiras1 = tbxPFEFReceitasFinanceiras1.Text;
@@ -239,14 +239,6 @@ namespace PN
                     item++;
                 }
             }
-        }
-
-        private static string[] getColuna(DataTable tabela, string coluna)
-        {
-            string[] valores = new string[tabela.Rows.Count];
-            for (int i = 0; i < tabela.Rows.Count; i++)
-                valores[i] = tabela.Rows[i][coluna].ToString();
-            return valores;
         }
 
         /// <summary>
