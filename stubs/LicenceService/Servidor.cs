@@ -22,7 +22,7 @@ namespace LicenceService
             listener.BeginGetContext(Receber, null);
         }
 
-        /// <summary>Calls answered so far.</summary>
+        /// <summary>Calls received so far.</summary>
         public int Pedidos
         {
             get { return pedidos; }
@@ -42,6 +42,8 @@ namespace LicenceService
             }
             using (StreamReader leitor = new StreamReader(contexto.Request.InputStream))
                 leitor.ReadToEnd();
+            // Counted before the answer goes out, so a caller that has its answer sees the count.
+            Interlocked.Increment(ref pedidos);
 
             // SOAPAction is "http://tempuri.org/<operation>".
             string acao = (contexto.Request.Headers["SOAPAction"] ?? "").Trim('"');
@@ -55,7 +57,6 @@ namespace LicenceService
             contexto.Response.ContentLength64 = corpo.Length;
             contexto.Response.OutputStream.Write(corpo, 0, corpo.Length);
             contexto.Response.Close();
-            Interlocked.Increment(ref pedidos);
         }
 
         public void Dispose()

@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using Xunit;
 
@@ -26,20 +28,40 @@ namespace PN.Tests
         }
 
         /// <summary>
-        /// Main asks RN.Reg unless Versao.SemVerificarLicenca; the licence service (stand-in at
-        /// the settings' address) refuses, and a service that can't be reached is a refusal too.
+        /// Main asks RN.Reg unless Versao.SemVerificarLicenca; the licence service (stand-in on
+        /// this machine) refuses, and a service that can't be reached is a refusal too. The
+        /// stand-in serves on a free port, so a port already in use can't fail the test.
         /// </summary>
         [Fact]
         public void Reg_is_refused_by_the_licence_service_and_when_it_is_unreachable()
         {
-            Uri endereco = new Uri(Properties.Settings.Default.RegistroWS);
-            Assert.True(endereco.IsLoopback);
-            using (LicenceService.Servidor servico = new LicenceService.Servidor(endereco.GetLeftPart(UriPartial.Authority) + "/"))
+            Properties.Settings ajustes = Properties.Settings.Default;
+            string configurado = ajustes.RegistroWS;
+            Assert.True(new Uri(configurado).IsLoopback);
+            try
             {
+                ajustes["RegistroWS"] = "http://localhost:" + PortaLivre() + "/RegistroWS.asmx";
+                using (LicenceService.Servidor servico = new LicenceService.Servidor(new Uri(ajustes.RegistroWS).GetLeftPart(UriPartial.Authority) + "/"))
+                {
+                    Assert.False(new RN.Reg().verificaSoftwareLiberado(false));
+                    Assert.Equal(1, servico.Pedidos);
+                }
+                ajustes["RegistroWS"] = "http://localhost:" + PortaLivre() + "/RegistroWS.asmx";
                 Assert.False(new RN.Reg().verificaSoftwareLiberado(false));
-                Assert.Equal(1, servico.Pedidos);
             }
-            Assert.False(new RN.Reg().verificaSoftwareLiberado(false));
+            finally
+            {
+                ajustes["RegistroWS"] = configurado;
+            }
+        }
+
+        private static int PortaLivre()
+        {
+            var escuta = new TcpListener(IPAddress.Loopback, 0);
+            escuta.Start();
+            int porta = ((IPEndPoint)escuta.LocalEndpoint).Port;
+            escuta.Stop();
+            return porta;
         }
     }
 }
