@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Office.Interop.Word;
+using Microsoft.Reporting.WinForms;
 using System.Windows.Forms;
 
 namespace PN.RN
