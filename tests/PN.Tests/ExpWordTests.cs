@@ -105,7 +105,7 @@ namespace PN.Tests
             g.parametros = new Parametros
             {
                 strPremissasTaxaAtratividade = "12", strPremissasInadimplenciaEstimada = "0",
-                strPremissasProbabilidadeProvavel = "60", strPremissasProbabilidadePessimista = "20", strPremissasProbabilidadeOtimista = "20",
+                strPremissasProbabilidadeProvavel = "60", strPremissasProbabilidadePessimista = "10", strPremissasProbabilidadeOtimista = "30",
                 strConjecturaCenarioCustoFixoPessimista = "100", strConjecturaCenarioInadimplenciaPessimista = "100",
                 strConjecturaCenarioVolumeVendasPessimista = "90", strConjecturaCenarioPrecoVendasPessimista = "100",
                 strConjecturaCenarioCustoVariavelPessimista = "100", strConjecturaCenarioCustoFixoOtimista = "100",
@@ -176,6 +176,13 @@ namespace PN.Tests
             Assert.Equal(new[] { "(11.343,00)", "(9.456,00)" }, Linha(texto, "Total de saídas", 2));
             Assert.Equal(new[] { "2.407,00", "2.544,00" }, Linha(texto, "Fluxo do período", 2));
             Assert.Equal(new[] { "3.907,00", "6.451,00" }, Linha(texto, "Saldo de caixa acumulado", 2));
+
+            // Scenario analysis II: the mean VPL weighs each scenario's mean of the yearly VPLs
+            // (written likely, pessimistic, optimistic) by its probability, 60/10/30; the yearly
+            // figures are read rounded, hence the margin.
+            double media(int n) => Linha(texto, "VPL(*)", n).Average(v => UTL.Formulas.TOdouble(v));
+            double esperada = 0.6 * media(0) + 0.1 * media(1) + 0.3 * media(2);
+            Assert.InRange(UTL.Formulas.TOdouble(Linha(texto, "Média")[0]), esperada - 0.02, esperada + 0.02);
         }
 
         [Fact]
