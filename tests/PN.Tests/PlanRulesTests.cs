@@ -93,7 +93,7 @@ namespace PN.Tests
             string arquivo = PlanForm.TempPlan();
             using (PlanForm p = PlanJobsTests.FilledPlan(arquivo))
             {
-                // What a grid writes to its table when the user empties a cell.
+                // What the .NET grid writes to its table when the user empties a cell.
                 p.Table("investFixo1", "InvestFixo").Rows[0]["Qtd"] = DBNull.Value;
                 p.Save(arquivo);
             }

@@ -286,9 +286,10 @@ namespace PN
         #endregion FINANCEIRO
 
         /// <summary>
-        /// A numeric cell the user empties takes its column's default (0) instead of DBNull: the
-        /// totals and the loaders read every cell of a double column as a number, and the "" that
-        /// DBNull is saved as would not load back into the column.
+        /// A numeric cell the user empties (the .NET grid writes DBNull; Mono's grid refuses the
+        /// empty text) takes its column's default (0) instead of DBNull: the totals and the
+        /// loaders read every cell of a double column as a number, and the "" that DBNull is
+        /// saved as would not load back into the column.
         /// </summary>
         private void celulaNumericaVazia(object sender, DataColumnChangeEventArgs e)
         {
