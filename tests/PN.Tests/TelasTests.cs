@@ -29,7 +29,10 @@ namespace PN.Tests
         private static void Clicar(object dono, string metodo) =>
             dono.GetType().GetMethod(metodo, Membros).Invoke(dono, new object[] { null, EventArgs.Empty });
 
-        /// <summary>Runs abrir and, once the dialog of type T it opens is up, usar on it; false if none opened.</summary>
+        /// <summary>
+        /// Runs abrir and, once the dialog of type T it opens is up, usar on it; false if none
+        /// opened. A message box on the way fails the test, a window left open for 30 seconds too.
+        /// </summary>
         private static bool NoDialogo<T>(Action abrir, Action<T> usar) where T : Form
         {
             bool usado = false;
@@ -46,7 +49,7 @@ namespace PN.Tests
                 finally { if (dialogo.Visible) dialogo.Close(); }
             };
             timer.Start();
-            try { abrir(); }
+            try { Assert.Equal(0, PlanForm.AnswerMessageBox(abrir, DialogResult.OK)); }
             finally { timer.Stop(); timer.Dispose(); }
             if (erro != null)
                 throw erro;
