@@ -355,8 +355,8 @@ namespace PN.RN
                 if (mes >= 3 && mes < 14)
                 {
                     totalProdutosTributosFaturamentoMes1_11[ct1] = totalProdutosTributosFaturamentoMes1_11[ct1] + preco;
-                    // Credits use mes - 1 here, while quantities use mes - 2, so the two indexes
-                    // differ by one.
+                    // Credits use mes - 1 here, while quantities use mes - 2: the credit counts
+                    // its months from 2, so both read the same month.
                     totalProdutosCRE_Q_Mes1_11[ct1] = totalProdutosCRE_Q_Mes1_11[ct1] + getvalorCustoVariavelCreditoTributosMes((mes - 1), ct1);
                 }
                 else
