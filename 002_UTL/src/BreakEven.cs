@@ -49,6 +49,7 @@ namespace UTL
         private double[] inadimplenciaCalculada;
         private double[] margemContribuicao;
         private double[] rateio;
+        private double[] quantidadeMediaMes;
         private double[] margemContribuicaoRateadaProduto;
         private double margemContribuicaoTotal;
         private double breakEven;
@@ -94,6 +95,7 @@ namespace UTL
             inadimplenciaCalculada = new double[quantidadeProdutos];
             margemContribuicao = new double[quantidadeProdutos];
             rateio = new double[quantidadeProdutos];
+            quantidadeMediaMes = new double[quantidadeProdutos];
             margemContribuicaoRateadaProduto = new double[quantidadeProdutos];
         }
 
@@ -166,6 +168,7 @@ namespace UTL
                 for (int i = 0; i < quantidadeProdutos; i++)
                 {
                     valoresTotais += estimativaFaturamentoRV2UniformeQuantidade[i];
+                    quantidadeMediaMes[i] = estimativaFaturamentoRV2UniformeQuantidade[i];
                 }
 
                 for (int i = 0; i < quantidadeProdutos; i++)
@@ -197,6 +200,7 @@ namespace UTL
                     valoresTotaisPorLinha[i] += estimativaFaturamentoRV2DisformeMes12[i];
 
                     valoresTotais += valoresTotaisPorLinha[i];
+                    quantidadeMediaMes[i] = valoresTotaisPorLinha[i] / 12d;
                 }
 
                 for (int i = 0; i < quantidadeProdutos; i++)
@@ -350,6 +354,31 @@ namespace UTL
                 custoVariavel[i] *= fatorCustoVariavel;
                 estimativaFaturamentoPreco[i] *= fatorPrecoVendas;
             }
+        }
+
+        /// <summary>
+        /// Per product, after buscarValorBreakEven: minimum price, cost price, contribution margin
+        /// and mark-up. The monthly fixed cost is shared by the % given for each product or, when
+        /// participacoes is null, by each product's part of the total monthly contribution margin
+        /// (margin times average monthly units in year 1); each product spreads its part over its
+        /// average monthly units. The minimum price covers the cost price and the rates taken on
+        /// price (taxes, selling expenses, profit taxes, default).
+        /// </summary>
+        public double[][] calcularIndicadores(double[] participacoes)
+        {
+            double margemMensalTotal = 0;
+            for (int i = 0; i < quantidadeProdutos; i++)
+                margemMensalTotal += margemContribuicao[i] * quantidadeMediaMes[i];
+
+            double[][] indicadores = new double[quantidadeProdutos][];
+            for (int i = 0; i < quantidadeProdutos; i++)
+            {
+                double participacao = participacoes == null ? margemContribuicao[i] * quantidadeMediaMes[i] / margemMensalTotal : participacoes[i] / 100d;
+                double precoCusto = custoVariavel[i] + custoFixo * participacao / quantidadeMediaMes[i];
+                double taxasPreco = (tributos[i] + despesasVenda[i] + tributos2 + inadimplencia) / 100d;
+                indicadores[i] = new double[] { precoCusto / (1 - taxasPreco), precoCusto, margemContribuicao[i], estimativaFaturamentoPreco[i] / precoCusto };
+            }
+            return indicadores;
         }
 
         /// <summary>

@@ -56,16 +56,37 @@ namespace PN.Tests
             return usado;
         }
 
+        // Rows of tbIndicadores: minimum price, cost price, contribution margin, mark-up.
+        private static double[][] Indicadores(Telas.Indicadores d) =>
+            Campo<DataSet>(d, "dsPFEstimativaFaturamento").Tables["tbIndicadores"].Rows.Cast<DataRow>()
+                .Select(r => new[] { "dcPrecoMinimo", "dcPrecoCusto", "dcMargemContribuicao", "dcMarkUp" }.Select(c => (double)r[c]).ToArray()).ToArray();
+
+        /// <summary>
+        /// ExpWordTests' plan: A at 50 (variable cost 10, 10 a month), B at 100 (20, 5 a month),
+        /// ISS 5 %, commission 2 % / 4 %, profit taxes 15 x 8 % + 9 x 12 % = 2,28 %, fixed cost
+        /// 500 a month; with a default rate of 2 % the rates on price are 11,28 % and 13,28 %.
+        /// Margins 50 - 10 - 5,64 = 34,36 and 100 - 20 - 13,28 = 66,72; shared by margin (343,6
+        /// and 333,6 of 677,2) A takes 25,37 a unit: cost 35,37, minimum price 35,37 / 0,8872 =
+        /// 39,87, mark-up 1,41; B 49,26: cost 69,26, 69,26 / 0,8672 = 79,87, 1,44.
+        /// </summary>
         [Fact]
-        public void A14_Indicadores_GuardaAsParticipacoesInformadas()
+        public void A14_Indicadores_CalculaPrecoMinimoCustoMargemEMarkUp()
         {
+            // A plan without products gets the message and no window.
+            using (var vazio = new PlanForm())
+                Assert.Equal(1, PlanForm.AnswerMessageBox(() => vazio.Call("btExibirIndicadores_Click", null, EventArgs.Empty), DialogResult.OK));
+
+            string arquivo = PlanForm.TempPlan();
+            ExpWordTests.Plano().save(arquivo);
             using (var p = new PlanForm())
             {
-                p.Configuracao.strProdutosServiços = new[] { "Pão", "Bolo" };
+                p.Open(arquivo);
+                p.Text("tbxParametroInadimplenciaEstimada").Text = "2";
                 Assert.True(NoDialogo<Telas.Indicadores>(() => p.Call("btExibirIndicadores_Click", null, EventArgs.Empty), d =>
                 {
+                    Assert.Equal(new[] { new[] { 39.87, 35.37, 34.36, 1.41 }, new[] { 79.87, 69.26, 66.72, 1.44 } }, Indicadores(d));
                     DataTable participacoes = Campo<DataSet>(d, "dsPFEstimativaFaturamento").Tables["tbIndInfUsuario"];
-                    Assert.Equal(new object[] { "Pão", "Bolo" }, participacoes.Rows.Cast<DataRow>().Select(r => r["dcProdServ"]));
+                    Assert.Equal(new object[] { "A", "B" }, participacoes.Rows.Cast<DataRow>().Select(r => r["dcProdServ"]));
                     participacoes.Rows[0]["dcPorcentagem"] = 70.0;
                     participacoes.Rows[1]["dcPorcentagem"] = 30.0;
                     Clicar(d, "btOk_Click");
@@ -75,27 +96,36 @@ namespace PN.Tests
                 Assert.Equal(new[] { "70", "30" }, indicador.strEstimativaFaturamentoIndicadoresUsuario);
                 Assert.Equal("False", indicador.strEstimativaFaturamentoMargemContribuicao);
             }
+            File.Delete(arquivo);
         }
 
         [Fact]
         public void Indicadores_MargemOuParticipacoes_NuncaOsDois()
         {
+            var breakEven = new UTL.BreakEven(2) { fatorCustoFixo = 1, fatorCustoVariavel = 1, fatorInadimplencia = 1, fatorPrecoVendas = 1 };
+            breakEven.atualizarValores(ExpWordTests.Plano().financeiro);
+            breakEven.buscarValorBreakEven();
             var indicador = new GARNERO.FinanceiroIndicador { strEstimativaFaturamentoIndicadoresUsuario = new[] { "70", "30" } };
-            using (var d = new Telas.Indicadores(new[] { "Pão", "Bolo" }, indicador))
+            using (var d = new Telas.Indicadores(new[] { "Pão", "Bolo" }, indicador, breakEven))
             {
-                // Saved shares come back and keep the margin option off.
+                // Saved shares come back and keep the margin option off. The fixed cost follows
+                // them (no default rate here): A takes 70 % of 500 over 10 units, cost 45, minimum
+                // price 45 / (1 - 9,28 %) = 49,60; B 30 % over 5 units, cost 50, 50 / 0,8872 = 56,36.
                 Assert.Equal(new[] { "70", "30" }, d.getValoresInformadoUsuario());
                 Assert.False(Campo<CheckBox>(d, "chkMargemContribuicao").Enabled);
+                Assert.Equal(new[] { new[] { 49.6, 45.0, 35.36, 1.11 }, new[] { 56.36, 50.0, 68.72, 2.0 } }, Indicadores(d));
             }
 
             indicador.strEstimativaFaturamentoMargemContribuicao = "True";
-            using (var d = new Telas.Indicadores(new[] { "Pão", "Bolo" }, indicador))
+            using (var d = new Telas.Indicadores(new[] { "Pão", "Bolo" }, indicador, breakEven))
             {
                 // A saved margin choice wins and locks the share column; unchecking unlocks it.
                 var margem = Campo<CheckBox>(d, "chkMargemContribuicao");
                 var participacao = Campo<DataGridView>(d, "grdInformadoUsuario").Columns[1];
                 Assert.True(margem.Checked);
                 Assert.True(participacao.ReadOnly);
+                // ...and the fixed cost is shared by margin, not by the saved shares.
+                Assert.Equal(35.36, Indicadores(d)[0][1]);
                 margem.Checked = false;
                 Assert.False(participacao.ReadOnly);
                 margem.Checked = true;

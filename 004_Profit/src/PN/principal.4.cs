@@ -498,7 +498,13 @@ namespace PN
             // the dialog closes with OK; a cancel leaves financeiroIndicador unchanged.
             if (configuracao.strProdutosServiços != null && configuracao.strProdutosServiços.Length > 0)
             {
-                Indicadores indicadores = new Indicadores(configuracao.strProdutosServiços, financeiroIndicador);
+                // The indicators take the plan on screen as it stands, with no scenario factor.
+                UTL.BreakEven breakEven = new UTL.BreakEven(configuracao.strProdutosServiços.Length);
+                breakEven.fatorCustoFixo = breakEven.fatorCustoVariavel = breakEven.fatorInadimplencia = breakEven.fatorPrecoVendas = 1;
+                breakEven.inadimplencia = UTL.Formulas.ConvertToDouble(tbxParametroInadimplenciaEstimada.Text);
+                breakEven.atualizarValores(atuPlanoFinanceiro());
+                breakEven.buscarValorBreakEven();
+                Indicadores indicadores = new Indicadores(configuracao.strProdutosServiços, financeiroIndicador, breakEven);
                 if (indicadores.ShowDialog(this) == DialogResult.OK)
                 {
                     financeiroIndicador.strEstimativaFaturamentoMargemContribuicao = indicadores.getMargemContribuicao();

@@ -41,13 +41,18 @@ namespace PN.Telas
         private IContainer components;
         
         // Methods
-        public Indicadores(string[] produtosServicos, GARNERO.FinanceiroIndicador financeiroIndicador)
+        /// <summary>
+        /// breakEven holds the plan's figures, its break-even already computed; the indicators are
+        /// computed from it once, as the window opens.
+        /// </summary>
+        public Indicadores(string[] produtosServicos, GARNERO.FinanceiroIndicador financeiroIndicador, UTL.BreakEven breakEven)
         {
             this.dgCs = new DataGridViewCellStyle();
             this.components = null;
             this.InitializeComponent();
             this.carregarProdutosServicos(produtosServicos);
             this.carregarIndicadores(financeiroIndicador);
+            this.calcularIndicadores(breakEven);
         }
         
         private void btCancel_Click(object sender, EventArgs e)
@@ -91,6 +96,33 @@ namespace PN.Telas
             }
         }
         
+        /// <summary>
+        /// Fills tbIndicadores row by row, rounded to cents. The fixed cost is shared by the % of
+        /// each product, unless margin is checked or no % was given.
+        /// </summary>
+        private void calcularIndicadores(UTL.BreakEven breakEven)
+        {
+            DataTable participacoes = this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"];
+            double[] porcentagens = null;
+            if (!this.chkMargemContribuicao.Checked && this.verificaDadosGridIndUsuario())
+            {
+                porcentagens = new double[participacoes.Rows.Count];
+                for (int i = 0; (i < porcentagens.Length); i++)
+                {
+                    porcentagens[i] = Convert.ToDouble(participacoes.Rows[i][1]);
+                }
+            }
+            double[][] indicadores = breakEven.calcularIndicadores(porcentagens);
+            DataTable tabela = this.dsPFEstimativaFaturamento.Tables["tbIndicadores"];
+            for (int i = 0; (i < tabela.Rows.Count); i++)
+            {
+                for (int j = 0; (j < indicadores[i].Length); j++)
+                {
+                    tabela.Rows[i][j + 1] = Math.Round(indicadores[i][j], 2);
+                }
+            }
+        }
+
         private void carregarProdutosServicos(string[] produtosServicos)
         {
             if ((produtosServicos != null))
