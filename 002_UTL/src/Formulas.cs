@@ -49,9 +49,8 @@ namespace UTL
 
             double taxa = TOdouble(pTaxa) / 100;
             
-            // With the same period on both sides the value is returned already divided by 100,
-            // unlike the converted results, which are multiplied back.
-            if (de == para) return formatarNumero(taxa);
+            // With the same period on both sides the rate is returned as typed (1 gives 1,00).
+            if (de == para) return formatarNumero(taxa * 100);
             
             if (de == "Mensal")
             {

@@ -65,7 +65,7 @@ namespace UTL.Tests
             Assert.Equal("12,68", Formulas.valorTaxaConversao("1", "Mensal", "Anual"));
             Assert.Equal("10,25", Formulas.valorTaxaConversao("5", "Semestral", "Anual"));
             Assert.Equal("1,00", Formulas.valorTaxaConversao("12,6825", "Anual", "Mensal"));
-            Assert.Equal("0,01", Formulas.valorTaxaConversao("1", "Mensal", "Mensal"));
+            Assert.Equal("1,00", Formulas.valorTaxaConversao("1", "Mensal", "Mensal"));
         }
 
         [Fact]
