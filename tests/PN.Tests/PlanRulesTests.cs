@@ -59,6 +59,11 @@ namespace PN.Tests
                 provavel.Text = "33,5"; pessimista.Text = "33,5"; otimista.Text = "33";
                 Assert.Equal(0, sair());
                 Assert.Equal("33", otimista.Text);
+
+                // Their double sum is 99,99999999999999.
+                provavel.Text = "33,3"; pessimista.Text = "33,3"; otimista.Text = "33,4";
+                Assert.Equal(0, sair());
+                Assert.Equal("33,4", otimista.Text);
             }
         }
 

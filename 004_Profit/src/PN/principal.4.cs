@@ -564,9 +564,8 @@ namespace PN
                 }
 
                 total = p1 + p2 + p3;
-                // Exact floating-point comparison: values whose decimal sum is 100 but whose
-                // double sum is not exactly 100.0 will be rejected.
-                if (total != (double)100)
+                // Compared within a rounding error: 33,4 + 33,3 + 33,3 sums to 99,99999999999999.
+                if (Math.Abs(total - 100) > 1e-9)
                 {
                     return false;
                 }
