@@ -67,7 +67,8 @@ namespace WFCL.Tests
             }
         }
 
-        // A10: generating again over a filled plan asks first (No keeps it); more than 60 months is refused.
+        // A10: generating again over a filled plan asks first (No keeps it, and the plan saved then
+        // holds the grid's months and opens again); more than 60 months is refused.
         [Fact]
         public void RegeneratingAsksFirstAndMonthsAreLimitedToSixty()
         {
@@ -80,18 +81,26 @@ namespace WFCL.Tests
                 WinForms.Click(plano, "btGerarPlanoImplementacao");
                 ((DataTable)grade.DataSource).Rows.Add("Reforma", "Sócio", false, true, false);
 
-                meses.Text = "3";
+                meses.Text = "1";
                 Assert.Contains("Deseja continuar?", WinForms.ClickAndReadMessage(plano, "btGerarPlanoImplementacao", DialogResult.No));
                 Assert.Equal(5, ((DataTable)grade.DataSource).Columns.Count);
                 Assert.Single(((DataTable)grade.DataSource).Rows);
+                Implementacao salvo = plano.get();
+                Assert.Equal("2", salvo.numMeses);
+                PlanoImplementacao aberto = new PlanoImplementacao();
+                using (WinForms.Host(aberto))
+                {
+                    aberto.set(salvo);
+                    Assert.Equal(salvo.strCronograma, aberto.get().strCronograma);
+                }
 
                 WinForms.ClickAndReadMessage(plano, "btGerarPlanoImplementacao", DialogResult.Yes);
-                Assert.Equal(6, ((DataTable)grade.DataSource).Columns.Count);
+                Assert.Equal(4, ((DataTable)grade.DataSource).Columns.Count);
                 Assert.Empty(((DataTable)grade.DataSource).Rows);
 
                 meses.Text = "61";
                 Assert.Equal("O plano de implementação é limitado a 60 meses.", WinForms.ClickAndReadMessage(plano, "btGerarPlanoImplementacao"));
-                Assert.Equal(6, ((DataTable)grade.DataSource).Columns.Count);
+                Assert.Equal(4, ((DataTable)grade.DataSource).Columns.Count);
             }
         }
 

@@ -139,7 +139,8 @@ namespace WFCL.Principal {
         /// </summary>
         public GARNERO.Implementacao get() {
             GARNERO.Implementacao implementacao = new GARNERO.Implementacao();
-            implementacao.numMeses = this.tbxMesesImplementacao.Text;
+            // Rows take the grid's month count (after a No to Gerar the box may hold another).
+            implementacao.numMeses = this.dtPlanoImplementacao.Rows.Count > 0 ? (this.dtPlanoImplementacao.Columns.Count - 3).ToString() : this.tbxMesesImplementacao.Text;
 
             implementacao.strCronograma = new string[this.dtPlanoImplementacao.Rows.Count];
             for (int linha = 0; linha < this.dtPlanoImplementacao.Rows.Count; linha++) {
