@@ -671,13 +671,14 @@ namespace PN
             // The first locked column is the planning value plus 11 plus fator, and every column
             // up to fim - 1 is locked. With a planning value of 3: fator 0 gives start 14, locking
             // columns 14 and 15 of a 16-column grid; fator -11 gives start 3, locking columns 3
-            // and 4 of the sales growth grid. A larger planning value locks fewer columns.
+            // and 4 of the sales growth grid. The year columns before it (from 12 plus fator, year
+            // 2) are unlocked, so a larger planning value frees the years it adds.
             int colunaInicio = Convert.ToInt16(configuracao.strPlanejamento) + 11 + fator;
 
-            for (int i = colunaInicio; i < fim; i++)
+            for (int i = 12 + fator; i < fim; i++)
             {
-                dgvX.Columns[i].ReadOnly = true;
-                dgvX.Columns[i].DefaultCellStyle = cellstyle;
+                dgvX.Columns[i].ReadOnly = i >= colunaInicio;
+                dgvX.Columns[i].DefaultCellStyle = i >= colunaInicio ? cellstyle : new DataGridViewCellStyle();
             }
         }
 
