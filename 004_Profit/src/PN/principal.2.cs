@@ -166,8 +166,16 @@ namespace PN
 
         private void mINovo_Click(object sender, System.EventArgs e)
         {
-            configuracao = new GARNERO.Configuracao();
             caminhoArquivo = null;
+            limparPlano();
+        }
+
+        /// <summary>
+        /// Empties the window for a new plan.
+        /// </summary>
+        private void limparPlano()
+        {
+            configuracao = new GARNERO.Configuracao();
             // The per-product tab is emptied separately because LimparCampos only resets the
             // values of known control types and does not remove controls.
             this.tabCVProdutosServ.Controls.Clear();
@@ -175,11 +183,17 @@ namespace PN
             financeiroIndicador = new GARNERO.FinanceiroIndicador();
 
             LimparCampos(this);
+            UcAnaliseConcorrencia.set(new GARNERO.Marketing());
+            UcEstrategiaMarketing.set(new GARNERO.Marketing());
+            // The totals of the emptied grids, as in an empty plan.
+            lblDETotalCapitalSocial.Text = lblTotalInvFixo.Text = lblPFEstrCapEmprestimos.Text = lblPFAmpEmprestimos.Text = lblPFCFTotal.Text = "R$ 0,00";
+            lblPFTotalIncDespesa.Text = "0,00%";
+            calcularTotalCapitalGiro();
         }
 
         /// <summary>
         /// Recurses only into containers that are not one of the cleared types. A DataGridView is
-        /// emptied through the table it shows (limparGrid).
+        /// emptied through the table it shows (limparGrid), an attachment drops its file.
         /// </summary>
         private void LimparCampos(Control controlPai)
         {
@@ -191,6 +205,8 @@ namespace PN
                 else if (controle is DataGrid) { ((DataGrid)controle).DataSource = null; }
                 else if (controle is DataGridView) { limparGrid((DataGridView)controle); }
                 else if (controle is RadioButton) { ((RadioButton)controle).Checked = false; }
+                else if (controle is WFCL.Anexo.Controles.AnexoImagem1) { ((WFCL.Anexo.Controles.AnexoImagem1)controle).excluirArquivo(); }
+                else if (controle is WFCL.Anexo.Controles.AnexoImagem2) { ((WFCL.Anexo.Controles.AnexoImagem2)controle).excluirArquivo(); }
                 else if (controle.Controls.Count > 0) { LimparCampos(controle); }
             }
         }

@@ -79,7 +79,7 @@ namespace WFCL.Anexo.Controles
                 anx.ExtraiIconeAssociado(pathArquivosTemporarios + @"\" + nomeArquivo, ref lvArquivo, ref btExcluir, ref btExibir);
             }
         }
-        private void excluirArquivo()
+        public void excluirArquivo()
         {
             if (File.Exists(pathArquivosTemporarios + @"\" + nomeArquivo))
             {

@@ -105,7 +105,7 @@ namespace WFCL.Anexo.Controles {
         /// <summary>
         /// Remove, do usercontrol, todos os dado alocados do arquivo
         /// </summary>
-        private void excluirArquivo() {
+        public void excluirArquivo() {
             // When nomeArquivo is null the path ends at the folder itself, and File.Exists is
             // false for a directory, so nothing is deleted.
             if (System.IO.File.Exists(pathArquivosTemporarios + @"\" + nomeArquivo))

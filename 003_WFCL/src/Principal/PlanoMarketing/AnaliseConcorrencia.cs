@@ -194,8 +194,8 @@ namespace WFCL.Principal.PlanoMarketing
         }
 
         /// <summary>
-        /// A null marketing object leaves the screen untouched. The grids are only rebuilt when at
-        /// least one competitor is stored.
+        /// A null marketing object leaves the screen untouched. The grids are rebuilt for the stored
+        /// competitors; with none stored they are left empty, as in a new control.
         /// </summary>
         public void set(GARNERO.Marketing marketing)
         {
@@ -204,10 +204,10 @@ namespace WFCL.Principal.PlanoMarketing
                 tbxPMAnaliseConcorrencia.Text = Formulas.FormataQuebraLinha(marketing.strAnaliseConcorrencia);
 
                 // ANALISE DOS PRINCIPAIS COMPETIDORES               
-                if (marketing.strAnalisePrincCompConcorrentes != null && marketing.strAnalisePrincCompConcorrentes.Length > 0)
+                arrayCompetidores = marketing.strAnalisePrincCompConcorrentes;
+                arrayIndicadores = null;
+                if (arrayCompetidores != null && arrayCompetidores.Length > 0)
                 {
-                    arrayCompetidores = marketing.strAnalisePrincCompConcorrentes;
-
                     montarDesempenhoCompetitivo();
                     montarAnalPrincComp();
 
@@ -250,6 +250,11 @@ namespace WFCL.Principal.PlanoMarketing
                         // The Total row is appended after loading, as it would be after editing.
                         calcularTotalIndicadores();
                     }
+                }
+                else
+                {
+                    dgPMDesempenhoCompetitivo.DataSource = dtPMDesempenhoCompetitivo = new DataTable();
+                    dgPMAnalPrincComp.DataSource = dtPMAnalPrincComp = new DataTable();
                 }
             }
         }

@@ -12,8 +12,8 @@ namespace WFCL.Principal.PlanoMarketing {
 
 		/// <summary>
 		/// The promotion rows are rebuilt only when the activity array is non-empty; otherwise the
-		/// table and the total label keep whatever they held before. The other four arrays must be
-		/// at least as long as the activity array, or indexing throws.
+		/// table keeps whatever it held before, and the total label follows it. The other four
+		/// arrays must be at least as long as the activity array, or indexing throws.
 		/// </summary>
 		public void set(GARNERO.Marketing marketing) {
 			if (marketing != null) {
@@ -39,11 +39,10 @@ namespace WFCL.Principal.PlanoMarketing {
 						planoMarketing.Tables["ProgramacaoOrcamento"].Rows.Add(row);
 					}
 					gridPromocao.AllowUserToAddRows = true;
-
-					// The total is recalculated after the rows are loaded, because the label
-					// otherwise updates only when the grid loses focus.
-					calcularTotalOrcamento();
 				}
+				// The total is recalculated after the rows are loaded, because the label
+				// otherwise updates only when the grid loses focus.
+				calcularTotalOrcamento();
 			}
 		}
 
