@@ -138,6 +138,7 @@ namespace PN
                     && XGLOBAL.configuracao.strProdutosServiços.Length > RN.Versao.quantidadeProdutos))
             {
                 vde();
+                limparPlano();
                 loadConfiguracao(XGLOBAL.configuracao);
                 loadEmpresa(XGLOBAL.empresa);
                 loadExecutivo(XGLOBAL.executivo);
@@ -171,7 +172,8 @@ namespace PN
         }
 
         /// <summary>
-        /// Empties the window for a new plan.
+        /// Empties the window for a new plan; load() runs it too, since a plan's sections fill
+        /// only what its file holds values for.
         /// </summary>
         private void limparPlano()
         {
