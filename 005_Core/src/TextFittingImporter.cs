@@ -8,10 +8,11 @@ namespace Core
     public sealed class TextFittingImporter : IFittingImporter
     {
         /// <summary>
-        /// Matches a bracketed header such as "[Robot, My fit]". The robot group is greedy, so the
-        /// robot name is everything before the last comma inside the brackets.
+        /// Matches a bracketed header such as "[Robot, My fit]". The robot group is lazy, as a
+        /// robot's name holds no comma: the robot name is everything before the first comma inside
+        /// the brackets, and the fitting name may hold commas.
         /// </summary>
-        private const string REGEX_FITTING = @"(?:\[)(?<robot>.*)\,(?<description>.*)(?:\])";
+        private const string REGEX_FITTING = @"(?:\[)(?<robot>.*?)\,(?<description>.*)(?:\])";
 
         public bool IsValid(string value)
         {
@@ -63,9 +64,9 @@ namespace Core
                 string.IsNullOrEmpty(description) ? robot.Name : description,
                 (IRobot)robot.Clone());
 
-            // Splits only on CRLF, so LF-only text stays a single line and yields no modules. The
-            // loop starts at 1 to skip the header line.
-            var lines = value.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            // Splits on CRLF and on LF, the exporter's line end under Mono. The loop starts at 1 to
+            // skip the header line.
+            var lines = value.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             if (lines.Length > 0)
             {
                 for (int i = 1; i < lines.Length; i++)

@@ -49,7 +49,7 @@ namespace CoreExample
                 foreach (var slot in robot.Slots)
                 {
                     Console.WriteLine("  slot {0}: {1}/{2} -> {3}", slot.SortOrder, slot.SlotGroup, slot.Fittable,
-                        slot.HasModule ? slot.FittedModule.GetType().Name : "(free)");
+                        slot.HasModule ? slot.FittedModule.Name : "(free)");
                 }
 
                 foreach (var feature in robot.Features)

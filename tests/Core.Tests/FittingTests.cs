@@ -9,23 +9,46 @@ namespace Core.Tests
     // B5: a fitting exported as text and imported back through the catalogue.
     public class FittingTests
     {
+        /// <summary>
+        /// The robot loaded from the catalogue with each slot fitted, as the example fits it: the
+        /// first catalogue module of the slot's group and type.
+        /// </summary>
+        internal static IRobot FittedRobot(IRepository repository, string name)
+        {
+            var robot = repository.LoadByName<IRobot>(name);
+            foreach (var module in repository.Modules)
+            {
+                robot.AddModule((IModule)module.Clone(), false);
+            }
+
+            Assert.All(robot.Slots, s => Assert.True(s.HasModule));
+            return robot;
+        }
+
         [Fact]
-        public void FittingExportedAsTextIsImportedBackThroughTheRepository()
+        public void FittingsWithModulesOnTwoRobotsAreImportedBackFromTheirText()
         {
             using (var repository = new DefaultRepository())
             {
-                var fitting = new Fitting("My fit", repository.LoadByName<IRobot>("Castel"));
-
-                var text = new TextFittingExporter().Export(fitting);
                 var importer = new TextFittingImporter();
-                Assert.True(importer.IsValid(text));
-                var imported = importer.Import(text, repository);
+                foreach (var fitting in new[] { new Fitting("My fit", FittedRobot(repository, "Castel")),
+                                                new Fitting("PvE, tanque", FittedRobot(repository, "Gropho")) })
+                {
+                    var text = new TextFittingExporter().Export(fitting);
+                    Assert.StartsWith(string.Format("[{0}, {1}]", fitting.Robot.Name, fitting.Name), text);
+                    Assert.True(importer.IsValid(text));
 
-                Assert.StartsWith("[Castel, My fit]", text);
-                Assert.Equal("My fit", imported.Name);
-                Assert.Equal("Castel", imported.Robot.Name);
-                Assert.NotSame(fitting.Robot, imported.Robot);
-                Assert.NotSame(repository.Robots.Single(r => r.Name == "Castel"), imported.Robot);
+                    // The exporter's own line ends, and CRLF.
+                    foreach (var imported in new[] { importer.Import(text, repository),
+                                                     importer.Import(text.Replace("\r\n", "\n").Replace("\n", "\r\n"), repository) })
+                    {
+                        Assert.Equal(fitting.Name, imported.Name);
+                        Assert.Equal(fitting.Robot.Name, imported.Robot.Name);
+                        Assert.NotSame(repository.Robots.Single(r => r.Name == fitting.Robot.Name), imported.Robot);
+                        Assert.Equal(fitting.Robot.Slots.Select(s => s.FittedModule?.GetType()),
+                                     imported.Robot.Slots.Select(s => s.FittedModule?.GetType()));
+                    }
+                }
             }
         }
 
@@ -68,8 +91,9 @@ namespace Core.Tests
                 .Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
 
             // Header, blank, chassis, blank, head, blank, legs; a module without ammunition shows
-            // its name alone (the catalogue's modules carry no name).
-            Assert.Equal(new[] { "[Arbalest, Fit]", "", ", Small incendiary slug", "", ", Small UDC slug", "", "", "" }, lines);
+            // its name alone.
+            Assert.Equal(new[] { "[Arbalest, Fit]", "", "Ae D250 Fast Extractor Nexus Module, Small incendiary slug", "",
+                                 "Bomitar I Shield Nexus Module Prototype, Small UDC slug", "", "Arms E300 Recharger Nexus Module", "" }, lines);
             Assert.Null(new TextFittingExporter().Export(null));
         }
     }

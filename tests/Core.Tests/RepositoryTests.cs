@@ -22,6 +22,8 @@ namespace Core.Tests
 
                 var module = repository.LoadByName<IModule>("A150 Small Armor Repairer");
                 Assert.IsType<A150SmallArmorRepairer>(module);
+                Assert.Equal("A150 Small Armor Repairer", module.Name);
+                Assert.All(repository.Modules, m => Assert.IsType(m.GetType(), repository.LoadByName<IModule>(m.Name)));
 
                 var ammo = repository.LoadByName<IAmmunition>("Medium 'Apocalypse' energy cell");
                 Assert.IsType<MediumApocalypseEnergyCell>(ammo);

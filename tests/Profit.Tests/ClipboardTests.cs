@@ -11,16 +11,20 @@ namespace Profit.Tests
         [Fact]
         public void ExportedFittingTextBecomesAFittingAgain()
         {
-            var fitting = new Fitting("Clip fit", Repository.Default.LoadByName<IRobot>("Castel"));
-            var text = new TextFittingExporter().Export(fitting).Replace("\r\n", "\n").Replace("\n", "\r\n");
+            foreach (var fitting in new[] { new Fitting("Clip fit", FittingsTests.FittedRobot("Castel")),
+                                            new Fitting("PvE, tanque", FittingsTests.FittedRobot("Gropho")) })
+            {
+                var text = new TextFittingExporter().Export(fitting);
 
-            Assert.True(text.IsFittingTextFormat());
-            var e = new FittingStoredEventArgs(text);
+                Assert.True(text.IsFittingTextFormat());
+                var e = new FittingStoredEventArgs(text);
 
-            Assert.Equal("Clip fit", e.Name);
-            Assert.Equal("Castel", e.RobotName);
-            Assert.Equal("Clip fit", e.Fitting.Name);
-            Assert.Equal("Castel", e.Fitting.Robot.Name);
+                Assert.Equal(fitting.Name, e.Name);
+                Assert.Equal(fitting.Robot.Name, e.RobotName);
+                Assert.Equal(fitting.Name, e.Fitting.Name);
+                Assert.Equal(fitting.Robot.Name, e.Fitting.Robot.Name);
+                Assert.Equal(FittingsTests.SlotModules(fitting), FittingsTests.SlotModules(e.Fitting));
+            }
         }
 
         [Fact]

@@ -12,6 +12,26 @@ namespace Profit.Tests
     // read back from there.
     public class FittingsTests
     {
+        /// <summary>
+        /// The catalogue robot with each slot fitted: the first catalogue module of the slot's
+        /// group and type.
+        /// </summary>
+        internal static IRobot FittedRobot(string name)
+        {
+            var robot = Repository.Default.LoadByName<IRobot>(name);
+            foreach (var module in Repository.Default.Modules) robot.AddModule((IModule)module.Clone(), false);
+            Assert.All(robot.Slots, s => Assert.True(s.HasModule));
+            return robot;
+        }
+
+        /// <summary>
+        /// The module type in each slot, null for a free slot.
+        /// </summary>
+        internal static System.Type[] SlotModules(IFitting fitting)
+        {
+            return fitting.Robot.Slots.Select(s => s.FittedModule?.GetType()).ToArray();
+        }
+
         [Fact]
         public void StoredFittingsAreReadBackFromTheFittingsFolder()
         {
@@ -19,17 +39,22 @@ namespace Profit.Tests
             {
                 var saved = Settings.Default.PathFittings;
                 Settings.Default.PathFittings = folder.Path;
-                var fitting = new Fitting("Scout & \"Co\"", Repository.Default.LoadByName<IRobot>("Castel")) { IsDirty = true };
+                var fittings = new[] { new Fitting("Scout & \"Co\"", FittedRobot("Castel")) { IsDirty = true },
+                                       new Fitting("PvE, tanque", FittedRobot("Gropho")) { IsDirty = true } };
                 try
                 {
-                    Repository.Fittings.Add(fitting);
+                    foreach (var fitting in fittings) Repository.Fittings.Add(fitting);
                     Repository.SaveFittings(true);
 
-                    var back = Repository.Fittings.Single(f => f.Name == "Scout & \"Co\"");
-                    Assert.NotSame(fitting, back);
-                    Assert.Equal("Castel", back.Robot.Name);
-                    Assert.False(back.IsDirty);
-                    Assert.False(fitting.IsDirty);
+                    foreach (var fitting in fittings)
+                    {
+                        var back = Repository.Fittings.Single(f => f.Name == fitting.Name);
+                        Assert.NotSame(fitting, back);
+                        Assert.Equal(fitting.Robot.Name, back.Robot.Name);
+                        Assert.Equal(SlotModules(fitting), SlotModules(back));
+                        Assert.False(back.IsDirty);
+                        Assert.False(fitting.IsDirty);
+                    }
                     Assert.True(Repository.Fittings.Exists("SCOUT & \"co\""));
                     Assert.True(File.Exists(folder.File("fittings.xml")));
                 }

@@ -69,10 +69,10 @@ namespace Profit
 
         /// <summary>
         /// Matches a header such as "[Robot, My fit]". Because "." stops at a line break, both
-        /// groups come from one line. The greedy robot group takes everything up to the last comma,
-        /// so "[A, B, C]" gives robot "A, B" and description " C".
+        /// groups come from one line. The lazy robot group stops at the first comma, as a robot's
+        /// name holds none, so "[A, B, C]" gives robot "A" and description " B, C".
         /// </summary>
-        private const string REGEX_FITTING = @"(?:\[)(?<robot>.*)\,(?<description>.*)(?:\])";
+        private const string REGEX_FITTING = @"(?:\[)(?<robot>.*?)\,(?<description>.*)(?:\])";
 
         #endregion
 

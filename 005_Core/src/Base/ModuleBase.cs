@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using Core.Contracts.Enums;
 using Core.Contracts.Interfaces;
@@ -35,11 +36,19 @@ namespace Core.Base
 		private ObservableCollection<IAmmunition> _usableAmmunitions;
 
 		/// <summary>
-		/// The parameterless constructor skips every check and starts with no features; a derived
-		/// module adds its own with Add.
+		/// Each module class's name in the catalogue (modules.xml), by class name.
+		/// </summary>
+		private static readonly Dictionary<string, string> CatalogueNames =
+			XDocument.Load(typeof(ModuleBase).Assembly.GetManifestResourceStream("Core.Items.Modules.modules.xml"))
+				.Descendants("module").ToDictionary(m => m.Attribute("type").Value, m => m.Value);
+
+		/// <summary>
+		/// The parameterless constructor skips every check, takes the name its class's catalogue
+		/// entry gives it and starts with no features; a derived module adds its own with Add.
 		/// </summary>
 		protected ModuleBase()
 		{
+			CatalogueNames.TryGetValue(GetType().Name, out _name);
 			_lazyFeatures = new LazyFeature[0];
 		}
 
@@ -649,9 +658,9 @@ namespace Core.Base
 		/// <returns>An object that is a copy of this instance.</returns>
 		public object Clone()
 		{
-			// The copy comes from the parameterless constructor, so none of the source's name,
-			// features, modifiers, conditions or ammunition carry over. Each concrete type needs a
-			// public parameterless constructor.
+			// The copy comes from the parameterless constructor, so it has its class's catalogue
+			// name and none of the source's features, modifiers, conditions or ammunition. Each
+			// concrete type needs a public parameterless constructor.
 			return Activator.CreateInstance(GetType());
 		}
 
