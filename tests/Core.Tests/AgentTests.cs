@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
+using Core.Contracts.Enums;
 using Core.Extensions;
 using Xunit;
 
@@ -28,10 +30,17 @@ namespace Core.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => firing.Level = 11);
             Assert.Equal(10, firing.Level);
 
-            // Listed by category, sorted by name.
+            // Listed by category, sorted by name; the ten categories list every extension once.
             var weapons = agent.WeaponUsageExtensions.Select(e => e.Name).ToList();
             Assert.Contains(firing.Name, weapons);
             Assert.Equal(weapons.OrderBy(n => n).ToList(), weapons);
+            var categories = new[] { agent.CorporationExtensions, agent.ElectronicsExtensions, agent.EngineeringExtensions,
+                                     agent.FinancesExtensions, agent.IndustryExtensions, agent.MineralExtractionExtensions,
+                                     agent.NexusManagementExtensions, agent.RelationsExtensions, agent.RobotControlExtensions,
+                                     agent.WeaponUsageExtensions };
+            Assert.All(categories, c => Assert.NotEmpty(c));
+            Assert.Equal(agent.Extensions.Select(e => e.Name).OrderBy(n => n), categories.SelectMany(c => c).Select(e => e.Name).OrderBy(n => n));
+            Assert.Throws<InvalidEnumArgumentException>(() => firing.Group = ExtensionGroupsEnum.None);
         }
 
         [Fact]
