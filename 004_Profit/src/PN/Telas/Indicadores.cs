@@ -102,15 +102,10 @@ namespace PN.Telas
         /// </summary>
         private void calcularIndicadores(UTL.BreakEven breakEven)
         {
-            DataTable participacoes = this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"];
             double[] porcentagens = null;
             if (!this.chkMargemContribuicao.Checked && this.verificaDadosGridIndUsuario())
             {
-                porcentagens = new double[participacoes.Rows.Count];
-                for (int i = 0; (i < porcentagens.Length); i++)
-                {
-                    porcentagens[i] = Convert.ToDouble(participacoes.Rows[i][1]);
-                }
+                porcentagens = UTL.Formulas.convertArrayToDouble(this.getValoresInformadoUsuario());
             }
             double[][] indicadores = breakEven.calcularIndicadores(porcentagens);
             DataTable tabela = this.dsPFEstimativaFaturamento.Tables["tbIndicadores"];
