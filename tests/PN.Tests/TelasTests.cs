@@ -95,8 +95,31 @@ namespace PN.Tests
                 var indicador = p.Get<GARNERO.FinanceiroIndicador>("financeiroIndicador");
                 Assert.Equal(new[] { "70", "30" }, indicador.strEstimativaFaturamentoIndicadoresUsuario);
                 Assert.Equal("False", indicador.strEstimativaFaturamentoMargemContribuicao);
+                AbertoDeNovoComAsParticipacoes(p);
+                p.Save(arquivo);
+            }
+            using (var p = new PlanForm())
+            {
+                p.Open(arquivo);
+                p.Text("tbxParametroInadimplenciaEstimada").Text = "2";
+                AbertoDeNovoComAsParticipacoes(p);
             }
             File.Delete(arquivo);
+        }
+
+        /// <summary>
+        /// After OK with 70 / 30 the window opens again with them and the box unchecked; A takes
+        /// 70 % of 500 over 10 units: cost 45, 45 / 0,8872 = 50,72, mark-up 50 / 45 = 1,11; B 30 %
+        /// over 5 units: cost 50, 50 / 0,8672 = 57,66, 2.
+        /// </summary>
+        private static void AbertoDeNovoComAsParticipacoes(PlanForm p)
+        {
+            Assert.True(NoDialogo<Telas.Indicadores>(() => p.Call("btExibirIndicadores_Click", null, EventArgs.Empty), d =>
+            {
+                Assert.Equal(new[] { "70", "30" }, d.getValoresInformadoUsuario());
+                Assert.False(Campo<CheckBox>(d, "chkMargemContribuicao").Checked);
+                Assert.Equal(new[] { new[] { 50.72, 45.0, 34.36, 1.11 }, new[] { 57.66, 50.0, 66.72, 2.0 } }, Indicadores(d));
+            }));
         }
 
         [Fact]

@@ -71,10 +71,10 @@ namespace PN.Telas
         
         private void carregarIndicadores(GARNERO.FinanceiroIndicador financeiroIndicador)
         {
-            // A stored margin flag takes priority: when present, the per-item shares are ignored
-            // and the % column is locked grey. Convert.ToBoolean accepts "True"/"False" as written
-            // by getMargemContribuicao and throws on other text.
-            if ((((financeiroIndicador.strEstimativaFaturamentoMargemContribuicao != null) && (financeiroIndicador.strEstimativaFaturamentoMargemContribuicao.Length > 0)) && (financeiroIndicador.strEstimativaFaturamentoMargemContribuicao.Length > 0)))
+            // A stored margin flag that reads true takes priority: the per-item shares are ignored
+            // and the % column is locked grey; "False" loads the saved shares. Convert.ToBoolean
+            // accepts "True"/"False" as written by getMargemContribuicao and throws on other text.
+            if ((((financeiroIndicador.strEstimativaFaturamentoMargemContribuicao != null) && (financeiroIndicador.strEstimativaFaturamentoMargemContribuicao.Length > 0)) && Convert.ToBoolean(financeiroIndicador.strEstimativaFaturamentoMargemContribuicao)))
             {
                 this.chkMargemContribuicao.Checked = Convert.ToBoolean(financeiroIndicador.strEstimativaFaturamentoMargemContribuicao);
                 this.dgCs.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
