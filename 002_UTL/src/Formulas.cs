@@ -330,7 +330,7 @@ namespace UTL
             }
             else
             {
-                payback = 12 - Convert.ToInt32(VPLAno2 / (VPLAno2 + VPLAno1) * 12);
+                payback = 12 - Convert.ToInt32(VPLAno2 / (VPLAno2 - VPLAno1) * 12);
             }
 
             return payback;
