@@ -27,12 +27,11 @@ namespace WFCL.Anexo
             if (File.Exists(destFolder + "\\" + destFileName))
             {
                 // Replace changes every dot, so "a.b.png" with cont 1 becomes "a1.b1.png". A name
-                // with no dot is left unchanged, and File.Copy then throws because the file
-                // exists.
-                while (File.Exists(destFolder + "\\" + destFileName.Replace(".", cont + ".")))
+                // with no dot gets the counter at its end.
+                while (File.Exists(destFolder + "\\" + (destFileName.Contains(".") ? destFileName.Replace(".", cont + ".") : destFileName + cont)))
                     cont++;
 
-                destFileName = destFileName.Replace(".", cont + ".");
+                destFileName = destFileName.Contains(".") ? destFileName.Replace(".", cont + ".") : destFileName + cont;
             }
             File.Copy(sourceFileName, destFolder + "\\" + destFileName);
 
