@@ -71,6 +71,7 @@ namespace WFCL.Anexo.Controles
         {
             if (!((arquivo == null) || (arquivo.Length <= 0)))
             {
+                excluirArquivo();
                 nomeArquivo = Path.GetFileName(strNomeArquivo);
                 byteImagem = arquivo;
 
