@@ -105,10 +105,13 @@ namespace WFCL.Principal {
                     this.dgPlanoImplementacao.AllowUserToAddRows = false;
 
                     // A null sender skips the overwrite confirmation.
+                    DataTable tabelaAnterior = this.dtPlanoImplementacao;
                     btGerarPlanoImplementacao_Click(null, null);
 
                     // If the handler did not rebuild the table (text empty, non-numeric or above
-                    // 60), the rows go into the existing table.
+                    // 60), the columns are built from the field count of the first schedule line.
+                    if (Object.ReferenceEquals(tabelaAnterior, this.dtPlanoImplementacao))
+                        montaGridPlanoImplementacao(implementacao.strCronograma[0].Split(';').Length - 3);
                     this.dtPlanoImplementacao.Clear();
                     for (int linha = 0; linha < implementacao.strCronograma.Length; linha++) {
                         DataRow dRow = dtPlanoImplementacao.NewRow();
