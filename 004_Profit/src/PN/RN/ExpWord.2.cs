@@ -592,7 +592,8 @@ namespace PN.RN
 
             // The first data cell is set to size 10 before the loop. The loop sets the same size
             // for every filled cell.
-            tabela.Cell(2, 1).Range.Font.Size = 10;
+            if (linhas_Add > 0)
+                tabela.Cell(2, 1).Range.Font.Size = 10;
 
             for (int i = 2; i <= linhas_Add + 1; i++)
             {
