@@ -486,6 +486,12 @@ namespace PN.Telas
 
         private void btOk_Click(object sender, EventArgs e)
         {
+            Int16 intPlanejamentoInformado;
+            if (this.cbxPlanejamento.Text.Length > 0 && !Int16.TryParse(this.cbxPlanejamento.Text, out intPlanejamentoInformado))
+            {
+                MessageBox.Show("Informe um número válido de anos de planejamento.", "Aviso");
+                return;
+            }
             // The horizon check runs before the product limit, so out-of-range entries are
             // reported first.
             if (this.verificarDados())
@@ -516,8 +522,7 @@ namespace PN.Telas
             // With empty combo text no check is made and the data is accepted.
             if (this.cbxPlanejamento.Text.Length > 0)
             {
-                // Throws FormatException if the user typed non-numeric text into the editable
-                // combo.
+                // btOk_Click checks that the combo text is a valid number before this runs.
                 Int16 intPlanejamento = Convert.ToInt16(this.cbxPlanejamento.Text);
                 if (Ampliacoes.Tables["ResgAppFin"].Rows.Count > 0)
                 {
