@@ -156,6 +156,7 @@ namespace PN
             else
             {
                 MessageBox.Show("Essa versão é limitada a " + RN.Versao.quantidadeProdutos + " produtos/serviços.", "Aviso");
+                caminhoArquivo = null;
             }
         }
 
