@@ -597,9 +597,9 @@ namespace PN
 				e.Control.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(somenteDouble_KeyPress);
 			}
 
-			// The integer filter applies to every column except 3 and 4. Where both filters are
-			// attached, both checks run on each key.
-			if(((DataGridView)(sender)).CurrentCell.ColumnIndex != 3 && ((DataGridView)(sender)).CurrentCell.ColumnIndex != 4)	
+			// The integer filter applies only to columns 1 and 7, so it never runs together with
+			// the decimal filter.
+			if(((DataGridView)(sender)).CurrentCell.ColumnIndex == 1 || ((DataGridView)(sender)).CurrentCell.ColumnIndex == 7)	
 			{
 				e.Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(somenteInt_KeyPress);
 			}
