@@ -100,12 +100,18 @@ namespace Profit.Diagnostic
 		{
 			if (_writer == null) return;
 
+			Boolean locked = !_lock.IsWriteLockHeld && _lock.TryEnterWriteLock(LOCK_TIMEOUT);
 			try
 			{
 				_writer.Write(message);
 			}
 			catch
 			{
+			}
+			finally
+			{
+				if (locked)
+					_lock.ExitWriteLock();
 			}
 		}
 
