@@ -332,7 +332,7 @@ namespace Profit
             if ((agent == null) || (stringBuilder == null)) return;
 
             // A null image writes an empty portrait, which Load turns back into null.
-            stringBuilder.AppendFormat(@"<agent name=""{0}""><portrait>{1}</portrait><attributes>", SecurityElement.Escape(agent.Name), agent.ImageSource);
+            stringBuilder.AppendFormat(@"<agent name=""{0}""><portrait>{1}</portrait><attributes>", SecurityElement.Escape(agent.Name), SecurityElement.Escape(Convert.ToString(agent.ImageSource)));
             {
                 foreach (var attribute in agent.Attributes)
                 {
