@@ -182,7 +182,7 @@ namespace Profit.Services
 
                     var converter = new GridLengthConverter();
                     // Accepts the converter's forms, such as "3*", "Auto" or "250".
-                    value = converter.ConvertFromString(value.ToString());
+                    value = converter.ConvertFromInvariantString(value.ToString());
                 }
                 else if (typeof (T) == typeof (WindowState))
                 {
