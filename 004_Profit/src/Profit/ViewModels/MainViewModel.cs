@@ -123,10 +123,7 @@ namespace Profit.ViewModels
                     _selectedFitting.Robot.Pilot = SelectedAgent;
                 }
 
-                if (SelectedAgent != null)
-                {
-                    NotifyPropertyChange(() => SelectedRobot);
-                }
+                NotifyPropertyChange(() => SelectedRobot);
 		    }
 		}
 
