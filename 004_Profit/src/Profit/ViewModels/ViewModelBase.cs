@@ -44,10 +44,11 @@ namespace Profit.ViewModels {
         }
 
         internal virtual void OnValidate(object value ) {
-            // WPF allows DialogResult only on a window shown as a dialog. An owned view is taken
-            // to be one here.
-            if ( View.Owner != null ) {
+            // WPF allows DialogResult only on a window shown as a dialog. A view shown modelessly
+            // rejects it and is only closed.
+            try {
                 View.DialogResult = true;
+            } catch ( InvalidOperationException ) {
             }
             View.Close();
         }
