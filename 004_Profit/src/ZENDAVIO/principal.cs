@@ -447,8 +447,8 @@ namespace PN
 				{
 					DataRow dr = tributos.Tables["DespesaVenda"].NewRow();
 					// Fields are placed by position as in the tributo rows. Here a value the
-					// column rejects, or an index past the last column, is caught and stored as 0,
-					// so one bad row does not stop the load.
+					// column rejects is caught and stored as 0, and a field past the last column
+					// is skipped, so one bad row does not stop the load.
 					for (int j = 0; j < financeiro.strDespesasVenda[i].Split('#').Length; j++)
 					{
 						try
@@ -457,7 +457,8 @@ namespace PN
 						}
 						catch
 						{
-							dr[j] = 0;
+							if (j < dr.Table.Columns.Count)
+								dr[j] = 0;
 						}
 					}
 					tributos.Tables["DespesaVenda"].Rows.Add(dr);
