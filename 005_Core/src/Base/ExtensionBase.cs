@@ -256,9 +256,8 @@ namespace Core.Base
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash comes from the base object, not the name, so two equal-by-name instances
-            // can hash differently in dictionaries and sets.
-            return base.GetHashCode();
+            // The hash comes from the name, matching equality by name.
+            return _name?.GetHashCode() ?? 0;
         }
 
         /// <summary>
