@@ -46,7 +46,7 @@ namespace Core.Features
 			foreach (var anti in robot.Modules.Where(m =>m.Modifiers !=null&& m.Modifiers.Any()).Select(module => module.Modifiers.Where(
 							m => m.ModifiedFeatureType == FeatureTypesEnum.Feature && m.Feature == FeatureType && m.Value < 0).FirstOrDefault(m => m != null)).Where(anti => anti != null))
 			{
-				antiThrusterModulesPresentValue = (double)Value * Math.Abs(anti.Value);
+				antiThrusterModulesPresentValue += (double)Value * Math.Abs(anti.Value);
 			}
 			
 			// Example: base 1000 with +50 from thrusters and a -0.1 share gives 1000 + 50 - 100 =
