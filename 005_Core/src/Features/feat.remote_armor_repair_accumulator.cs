@@ -39,7 +39,7 @@ namespace Core.Features
 				return;
 			}
 
-			double value = 0;
+			double value = Convert.ToDouble(Value);
 			// Each deflector module contributes a factor of (1 - |value|). For example, 0.1 and
 			// 0.2 give 0.9 × 0.8 = 0.72 times the running value.
 			value = robot.Modules.Aggregate(value, (current, modifier) => current * (1 - Math.Abs(modifier.Value)), FeatureTypesEnum.BaseValue, FeatureType, ModuleGroupsEnum.Deflector);
