@@ -1,4 +1,6 @@
 using System;
+using System.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace Core
@@ -9,7 +11,7 @@ namespace Core
     [Serializable]
     [XmlInclude(typeof(RobotDamage)), XmlInclude(typeof(double?))]
     [XmlRoot("RobotDamage")]
-    public sealed class RobotDamage
+    public sealed class RobotDamage : IXmlSerializable
     {
         /// <summary>
         /// Used to hold kinetic value.
@@ -98,6 +100,43 @@ namespace Core
             get { return _chemicalDamage; }
             // The setter applies the same clamp to 0 as the constructor does.
             internal set { _chemicalDamage = value > 0 ? value : 0; }
+        }
+
+        XmlSchema IXmlSerializable.GetSchema()
+        {
+            return null;
+        }
+
+        void IXmlSerializable.ReadXml(XmlReader reader)
+        {
+            bool isEmpty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (isEmpty)
+            {
+                return;
+            }
+
+            while (reader.MoveToContent() == XmlNodeType.Element)
+            {
+                switch (reader.LocalName)
+                {
+                    case "KineticDamage": KineticDamage = reader.ReadElementContentAsDouble(); break;
+                    case "SeismicDamage": SeismicDamage = reader.ReadElementContentAsDouble(); break;
+                    case "ThermalDamage": ThermalDamage = reader.ReadElementContentAsDouble(); break;
+                    case "ChemicalDamage": ChemicalDamage = reader.ReadElementContentAsDouble(); break;
+                    default: reader.Skip(); break;
+                }
+            }
+
+            reader.ReadEndElement();
+        }
+
+        void IXmlSerializable.WriteXml(XmlWriter writer)
+        {
+            writer.WriteElementString("KineticDamage", XmlConvert.ToString(_kineticDamage));
+            writer.WriteElementString("SeismicDamage", XmlConvert.ToString(_seismicDamage));
+            writer.WriteElementString("ThermalDamage", XmlConvert.ToString(_thermalDamage));
+            writer.WriteElementString("ChemicalDamage", XmlConvert.ToString(_chemicalDamage));
         }
     }
 }
