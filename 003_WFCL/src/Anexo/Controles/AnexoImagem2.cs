@@ -91,6 +91,7 @@ namespace WFCL.Anexo.Controles {
             // A null or empty array leaves the current attachment untouched.
             if (arquivo != null && arquivo.Length > 0)
             {
+                this.excluirArquivo();
                 nomeArquivo = strNomeArquivo;
                 byteImagem = arquivo;
 
