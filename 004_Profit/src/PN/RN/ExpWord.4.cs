@@ -421,7 +421,7 @@ namespace PN.RN
                     // Deductions 12 to 15 belong to years 2 to 5. Each one is apportioned by the
                     // product's revenue share: for example, a deduction of 1000 and a share of 250
                     // / 1000 gives 250.
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[12]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[12]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -442,7 +442,7 @@ namespace PN.RN
                     vendasMes_x_aliquotaSPC = preco * conta1;
                     vendasMes_x_CRE = vendasMes_x_aliquotaSPC * aliquotaSemPIS_COFINS;
 
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[13]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[13]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -462,7 +462,7 @@ namespace PN.RN
                     vendasMes_x_aliquotaSPC = preco * conta2;
                     vendasMes_x_CRE = vendasMes_x_aliquotaSPC * aliquotaSemPIS_COFINS;
 
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[14]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[14]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -480,7 +480,7 @@ namespace PN.RN
                     vendasMes_x_aliquotaSPC = preco * conta3;
                     vendasMes_x_CRE = vendasMes_x_aliquotaSPC * aliquotaSemPIS_COFINS;
 
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[15]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[15]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -640,7 +640,7 @@ namespace PN.RN
                     resultado = Formulas.somar(resultado, global.financeiro.strDespesasVenda[ct1].Split('#')[produto + 1].ToString());
                 }
             }
-            resultado = Formulas.multiplicar(resultado, "0,01");
+            resultado = Formulas.multiplicarSemFormat(resultado, "0,01");
             return resultado;
         }
 
