@@ -217,6 +217,39 @@ namespace PN.Tests
         }
 
         [Fact]
+        public void CriarDoc_SemOportunidadesNemAmeacas_EscreveAMatrizSoComOCabecalho()
+        {
+            XGlobal g = Plano();
+            g.marketing.strMatrizSwotExternaOportunidades = g.marketing.strMatrizSwotExternaAmeacas = new string[0];
+            string arquivo = Path.Combine(dir, "swot.doc");
+            using (var p = AbrirPlano(g))
+            {
+                new ExpWord(p.Form).criarDoc(arquivo);
+            }
+
+            Assert.Contains("| Oportunidades | Ameaças |", File.ReadAllText(arquivo));
+        }
+
+        [Fact]
+        public void CriarDocB_TaxasComMaisDeDuasCasasNaoSaoArredondadas()
+        {
+            XGlobal g = Plano();
+            g.financeiro.strTributoFaturamento = new[] { "ISS#5#5", "PIS#0,65#0,65", "COFINS#3#3" };
+            g.financeiro.strDespesasVenda = new[] { "Comissão#2,5#4" };
+            string arquivo = Path.Combine(dir, "taxas.doc");
+            using (var p = AbrirPlano(g))
+            {
+                new ExpWord(p.Form).criarDocB(arquivo);
+            }
+
+            string texto = File.ReadAllText(arquivo);
+            // Paid in month 2: 5% + 3,65% of 1.000 less the 20 of credits.
+            Assert.Equal("(66,50)", Linha(texto, "Tributo s/ faturamento")[2]);
+            // Commissions: 2,5% of A's 500 and 4% of B's 500.
+            Assert.Equal("(32,50)", Linha(texto, "Despesa de venda")[2]);
+        }
+
+        [Fact]
         public void SerieDisforme_UsaAQuantidadeDeCadaMes()
         {
             string arquivo = Path.Combine(dir, "disforme.doc");
@@ -256,6 +289,24 @@ namespace PN.Tests
             // IRPJ + CSLL (24%) on revenue less variable cost (200) and the month's outflows:
             // month 1: 1.000 - 200 - 500 = 300; month 2: 1.000 - 200 - 500 - 38,50 - 30 = 231,50.
             Assert.Equal(new[] { "0,00", "(72,00)", "(55,56)" }, Linha(texto, "Provisão para IRPJ e CSLL").Take(3).ToArray());
+        }
+
+        [Fact]
+        public void LucroReal_MesSemVendasNaoTemDeducao()
+        {
+            XGlobal g = Plano("D");
+            g.empresa.strRegimeTributacao = "R";
+            g.financeiro.strTributoFaturamento = new[] { "ISS#5#5", "PIS#1#1" };
+            g.financeiro.strTributoFaturamentoDeducao[0] = "150";
+            g.financeiro.strEstimativaFaturamentoRV2DisformeMes1 = new[] { "0", "0" };
+            string arquivo = Path.Combine(dir, "semvendas.doc");
+            using (var p = AbrirPlano(g))
+            {
+                new ExpWord(p.Form).criarDocB(arquivo);
+            }
+
+            // Nothing sold in month 1, so nothing is taxed in month 2 and the deduction has no units to go to.
+            Assert.Equal("0,00", Linha(File.ReadAllText(arquivo), "Tributo s/ faturamento")[2]);
         }
     }
 }

@@ -33,6 +33,9 @@ namespace PN.Tests
                     Assert.Equal(1, PlanForm.AnswerMessageBox(() => q.Call("load"), DialogResult.OK));
                     Assert.Null(q.Configuracao.strProdutosServiços);
                     Assert.Equal("", q.Text("tbxSExecEmpreendimento").Text);
+                    // The refused file is not kept as the plan's file, so Save asks where to write
+                    // instead of overwriting it with the plan on screen.
+                    Assert.Null(q.Get<string>("caminhoArquivo"));
                 }
             }
             finally

@@ -36,6 +36,8 @@ namespace UTL.Tests
         {
             Assert.Equal(25, Formulas.calcularTR(250, -1000), 6);
             Assert.Equal(18, Formulas.calcularPayBack(-50, 50, 1));
+            // Paid back within the first year: -1000 then 500 turns positive after 8 months.
+            Assert.Equal(8, Formulas.calcularPayBack(-1000, 500, 0));
             Assert.Equal(14, Formulas.calcularPayBackVP(1100, 1200, 1));
         }
 

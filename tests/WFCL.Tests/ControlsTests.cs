@@ -64,6 +64,14 @@ namespace WFCL.Tests
                     Assert.Equal(salvo.strCronograma, relido.strCronograma);
                     Assert.Equal("obs", relido.strPlanoImplementacaoObs);
                 }
+
+                // A plan saved with its month count left empty takes the months from its lines.
+                PlanoImplementacao semMeses = new PlanoImplementacao();
+                using (WinForms.Host(semMeses))
+                {
+                    semMeses.set(new Implementacao { numMeses = "", strCronograma = salvo.strCronograma });
+                    Assert.Equal(salvo.strCronograma, semMeses.get().strCronograma);
+                }
             }
         }
 
@@ -171,6 +179,12 @@ namespace WFCL.Tests
                 Assert.Equal("foto1.png", argumentos[2]);
                 Assert.Equal(new byte[] { 1, 2, 3 }, copia);
                 Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(pasta + @"\foto.png"));
+
+                // A name with no dot takes the number at its end (the search must end).
+                File.WriteAllBytes(pasta + @"\foto", new byte[] { 9 });
+                argumentos = new object[] { origem, pasta, "foto" };
+                Assert.True(System.Threading.Tasks.Task.Run(() => anexar.Invoke(null, argumentos)).Wait(10000));
+                Assert.Equal("foto1", argumentos[2]);
             }
             finally
             {
