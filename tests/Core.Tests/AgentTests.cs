@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Core.Tests
 {
-    // B1: an agent is created with its extensions; levels go from 0 to 10.
+    // An agent is created with its extensions; levels go from 0 to 10.
     public class AgentTests
     {
         [Fact]

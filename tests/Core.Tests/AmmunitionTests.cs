@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Core.Tests
 {
-    // B6: an ammunition's features and a robot's damage.
+    // An ammunition's features and a robot's damage.
     public class AmmunitionTests
     {
         [Fact]

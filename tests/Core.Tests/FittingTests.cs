@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Core.Tests
 {
-    // B5: a fitting exported as text and imported back through the catalogue.
+    // A fitting exported as text and imported back through the catalogue.
     public class FittingTests
     {
         /// <summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Core.Tests
 {
-    // B2: the catalogue is listed, items are loaded by name and by path, and a disposed
+    // The catalogue is listed, items are loaded by name and by path, and a disposed
     // repository refuses every use.
     public class RepositoryTests
     {

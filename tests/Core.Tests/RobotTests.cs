@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Core.Tests
 {
-    // B4: modules fitted into a robot's slots, removed and cleared; B3: a robot feature's
+    // Modules fitted into a robot's slots, removed and cleared; a robot feature's
     // modified value for its pilot's extension levels.
     public class RobotTests
     {

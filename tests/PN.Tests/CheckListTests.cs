@@ -7,7 +7,7 @@ using Xunit;
 namespace PN.Tests
 {
     /// <summary>
-    /// Check list (A13): answers typed in PN.Telas.CheckList come back from getCheckList and are
+    /// Check list: answers typed in PN.Telas.CheckList come back from getCheckList and are
     /// written by RN.ExpCheckListWord under their questions.
     /// </summary>
     [Collection("PN plan window")]

@@ -10,7 +10,7 @@ using Xunit;
 namespace PN.Tests
 {
     /// <summary>
-    /// Word exports (A11, A12) of a two-product plan, opened on the main form the way
+    /// Word exports of a two-product plan, opened on the main form the way
     /// principal(file) does (the expiry check vde() is left out) and exported through
     /// ExpWord.criarDoc / criarDocB. The figures are worked out by hand in the comments.
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace PN.Tests
 {
     /// <summary>
-    /// The chart jobs (A17-A20) behind the expiry check: the chart menu handlers save the plan
+    /// The chart jobs behind the expiry check: the chart menu handlers save the plan
     /// (save() runs vde()) and check it with verificarAntesExportar before opening the report
     /// form, so each test opens ExpWordTests' two-product plan (2 years,
     /// sales volume 90% pessimistic and 110% optimistic) on the main window, builds the report
@@ -55,7 +55,7 @@ namespace PN.Tests
             linhas.Select(l => Math.Round((double)l[coluna], 2)).ToArray();
 
         [Fact]
-        public void A17_FluxoDeCaixaMensal_EntregaOsMesesDoCenario()
+        public void FluxoDeCaixaMensal_EntregaOsMesesDoCenario()
         {
             using (var p = AbrirPlano(ExpWordTests.Plano()))
             {
@@ -76,7 +76,7 @@ namespace PN.Tests
         }
 
         [Fact]
-        public void A18_FluxoDeCaixaDosAnos_EntregaUmaLinhaPorAno()
+        public void FluxoDeCaixaDosAnos_EntregaUmaLinhaPorAno()
         {
             using (var p = AbrirPlano(ExpWordTests.Plano()))
             {
@@ -93,7 +93,7 @@ namespace PN.Tests
         }
 
         [Fact]
-        public void A19_VplTirTrEPayback_ComparamOsCenarios()
+        public void VplTirTrEPayback_ComparamOsCenarios()
         {
             using (var p = AbrirPlano(ExpWordTests.Plano()))
             {
@@ -119,7 +119,7 @@ namespace PN.Tests
         }
 
         [Fact]
-        public void A20_BreakEven_UmaLinhaComOsTresCenarios_MesmoReaberto()
+        public void BreakEven_UmaLinhaComOsTresCenarios_MesmoReaberto()
         {
             using (var p = AbrirPlano(ExpWordTests.Plano()))
             {

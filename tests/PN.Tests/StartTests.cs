@@ -7,7 +7,7 @@ using Xunit;
 namespace PN.Tests
 {
     /// <summary>
-    /// Job A1. Main → principal → principal_Load, whose first step vde() stays in force (its date
+    /// Start: Main → principal → principal_Load, whose first step vde() stays in force (its date
     /// is past); the test starts behind it with what principal_Load runs after vde().
     /// </summary>
     public class StartTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace PN.Tests
 {
     /// <summary>
-    /// The tools of the plan window (A14-A16, A22, A23): their handlers call no expiry check, so
+    /// The tools of the plan window: their handlers call no expiry check, so
     /// each dialog is opened by its handler on a plan window and used as a user would.
     /// </summary>
     [Collection("PN plan window")]
@@ -70,7 +70,7 @@ namespace PN.Tests
         /// 39,87, mark-up 1,41; B 49,26: cost 69,26, 69,26 / 0,8672 = 79,87, 1,44.
         /// </summary>
         [Fact]
-        public void A14_Indicadores_CalculaPrecoMinimoCustoMargemEMarkUp()
+        public void Indicadores_CalculaPrecoMinimoCustoMargemEMarkUp()
         {
             // A plan without products gets the message and no window.
             using (var vazio = new PlanForm())
@@ -158,7 +158,7 @@ namespace PN.Tests
         }
 
         [Fact]
-        public void A15_SimuladorDeViabilidade_InterpretaOIndicador()
+        public void SimuladorDeViabilidade_InterpretaOIndicador()
         {
             using (var d = new Telas.IndicadorViabilidade())
             {
@@ -186,7 +186,7 @@ namespace PN.Tests
         }
 
         [Fact]
-        public void A16_ConversorDeTaxas_ConverteEntrePeriodos()
+        public void ConversorDeTaxas_ConverteEntrePeriodos()
         {
             using (var p = new PlanForm())
             {
@@ -211,7 +211,7 @@ namespace PN.Tests
         }
 
         [Fact]
-        public void A22_Tutorial_VemAoLadoDoPrograma()
+        public void Tutorial_VemAoLadoDoPrograma()
         {
             string pdf = Path.Combine(Path.GetDirectoryName(new Uri(typeof(principal).Assembly.CodeBase).LocalPath), "Tutorial - Profit.pdf");
             Assert.True(File.Exists(pdf));
@@ -219,7 +219,7 @@ namespace PN.Tests
         }
 
         [Fact]
-        public void A23_Sobre_MostraOTituloDoPrograma()
+        public void Sobre_MostraOTituloDoPrograma()
         {
             using (var p = new PlanForm())
             {

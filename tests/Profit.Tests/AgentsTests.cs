@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Profit.Tests
 {
-    // C2/C3: agents are saved in the folder the settings name and read back with their levels
+    // Agents are saved in the folder the settings name and read back with their levels
     // and portrait.
     public class AgentsTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Profit.Tests
 {
-    // C8: the text of a fitting, as the clipboard holds it, turned back into a fitting.
+    // The text of a fitting, as the clipboard holds it, turned back into a fitting.
     public class ClipboardTests
     {
         [Fact]

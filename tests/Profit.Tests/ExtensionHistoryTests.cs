@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Profit.Tests
 {
-    // C3: extension levels imported from a CSV history file.
+    // Extension levels imported from a CSV history file.
     public class ExtensionHistoryTests
     {
         [Fact]

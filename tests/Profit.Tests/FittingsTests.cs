@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Profit.Tests
 {
-    // C7: fittings are stored through XmlFittingExporter in the folder the settings name, and
+    // Fittings are stored through XmlFittingExporter in the folder the settings name, and
     // read back from there.
     public class FittingsTests
     {

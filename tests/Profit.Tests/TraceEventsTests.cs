@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Profit.Tests
 {
-    // C12: each event traced to the log file also reaches the recent events list, which keeps
+    // Each event traced to the log file also reaches the recent events list, which keeps
     // the last ones only.
     public class TraceEventsTests
     {

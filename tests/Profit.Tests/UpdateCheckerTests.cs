@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Profit.Tests
 {
-    // C10: the update feed read from a server on this machine.
+    // The update feed read from a server on this machine.
     public class UpdateCheckerTests
     {
         private const string FEED =

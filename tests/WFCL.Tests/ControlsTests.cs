@@ -15,7 +15,7 @@ namespace WFCL.Tests
 {
     public class ControlsTests
     {
-        // A21: the help button opens the help window with the text of the control's topic.
+        // The help button opens the help window with the text of the control's topic.
         [Fact]
         public void HelpButtonShowsTheTopicsText()
         {
@@ -31,7 +31,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A10: Gerar builds one column per month; the schedule is saved and loaded back as ';' lines.
+        // Gerar builds one column per month; the schedule is saved and loaded back as ';' lines.
         [Fact]
         public void GeneratedImplementationPlanRoundTrips()
         {
@@ -75,7 +75,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A10: generating again over a filled plan asks first (No keeps it, and the plan saved then
+        // Generating again over a filled plan asks first (No keeps it, and the plan saved then
         // holds the grid's months and opens again); more than 60 months is refused.
         [Fact]
         public void RegeneratingAsksFirstAndMonthsAreLimitedToSixty()
@@ -112,7 +112,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A6 (risks): the risk rows and comment come back; the grid's empty new row is not a risk.
+        // Risks: the risk rows and comment come back; the grid's empty new row is not a risk.
         [Fact]
         public void RiskPlanRoundTrips()
         {
@@ -136,7 +136,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A9: a loaded logo is kept (bytes and name) and written to the temporary folder; Excluir removes both.
+        // A loaded logo is kept (bytes and name) and written to the temporary folder; Excluir removes both.
         [Fact]
         public void LoadedImageIsKeptUntilRemoved()
         {
@@ -162,7 +162,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A9: attaching a file whose name is taken in the temporary folder numbers the copy.
+        // Attaching a file whose name is taken in the temporary folder numbers the copy.
         [Fact]
         public void AttachingATakenNameNumbersTheCopy()
         {

@@ -28,7 +28,7 @@ namespace WFCL.Tests
             };
         }
 
-        // A7: the competitors dialog's names become the matrix columns and its criteria the rows.
+        // The competitors dialog's names become the matrix columns and its criteria the rows.
         [Fact]
         public void CompetitorsDialogRebuildsBothGridsFromTheNamesGiven()
         {
@@ -54,7 +54,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A7: the dialog opens with the loaded names; OK without a competitor warns and keeps it open,
+        // The dialog opens with the loaded names; OK without a competitor warns and keeps it open,
         // and Cancel leaves the grids as they were.
         [Fact]
         public void CompetitorsDialogNeedsACompetitorAndACriterion()
@@ -85,7 +85,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A8: the chart gets one row per competitor and criterion, the company's first, without the Total row.
+        // The chart gets one row per competitor and criterion, the company's first, without the Total row.
         [Fact]
         public void ChartReceivesEachCompetitorsPointsPerCriterion()
         {
@@ -104,7 +104,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A6 (competition): a loaded analysis is saved back as it came, the Total row left out.
+        // Competition: a loaded analysis is saved back as it came, the Total row left out.
         [Fact]
         public void LoadedCompetitionAnalysisSavesBackUnchanged()
         {
@@ -122,7 +122,7 @@ namespace WFCL.Tests
             }
         }
 
-        // A6 (marketing strategy): texts, promotion rows and the product image come back; the budget is totalled.
+        // Marketing strategy: texts, promotion rows and the product image come back; the budget is totalled.
         [Fact]
         public void MarketingStrategyRoundTripsAndTotalsTheBudget()
         {
