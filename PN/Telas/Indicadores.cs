@@ -128,12 +128,12 @@ namespace PN.Telas
                 this.dsPFEstimativaFaturamento.Tables["tbIndicadores"].Clear();
                 for (int i = 0; (i < produtosServicos.Length); i++)
                 {
-                    DataRow row1 = this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].NewRow();
-                    row1["dcProdServ"] = produtosServicos[i];
-                    this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].Rows.Add(row1);
-                    DataRow row2 = this.dsPFEstimativaFaturamento.Tables["tbIndicadores"].NewRow();
-                    row2["dcProdServ"] = produtosServicos[i];
-                    this.dsPFEstimativaFaturamento.Tables["tbIndicadores"].Rows.Add(row2);
+                    DataRow linhaInformado = this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].NewRow();
+                    linhaInformado["dcProdServ"] = produtosServicos[i];
+                    this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].Rows.Add(linhaInformado);
+                    DataRow linhaIndicador = this.dsPFEstimativaFaturamento.Tables["tbIndicadores"].NewRow();
+                    linhaIndicador["dcProdServ"] = produtosServicos[i];
+                    this.dsPFEstimativaFaturamento.Tables["tbIndicadores"].Rows.Add(linhaIndicador);
                 }
             }
         }
@@ -161,12 +161,12 @@ namespace PN.Telas
         /// </summary>
         public string[] getValoresInformadoUsuario()
         {
-            string[] textArray1 = new string[this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].Rows.Count];
+            string[] valores = new string[this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].Rows.Count];
             for (int i = 0; (i < this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].Rows.Count); i++)
             {
-                textArray1[i] = this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].Rows[i][1].ToString();
+                valores[i] = this.dsPFEstimativaFaturamento.Tables["tbIndInfUsuario"].Rows[i][1].ToString();
             }
-            return textArray1;
+            return valores;
         }
         
         /// <summary>
@@ -187,13 +187,13 @@ namespace PN.Telas
         
         private void InitializeComponent()
         {
-            DataGridViewCellStyle style1 = new DataGridViewCellStyle();
-            DataGridViewCellStyle style2 = new DataGridViewCellStyle();
-            DataGridViewCellStyle style3 = new DataGridViewCellStyle();
-            DataGridViewCellStyle style4 = new DataGridViewCellStyle();
-            DataGridViewCellStyle style5 = new DataGridViewCellStyle();
-            DataGridViewCellStyle style6 = new DataGridViewCellStyle();
-            ComponentResourceManager manager1 = new ComponentResourceManager(typeof(Indicadores));
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(Indicadores));
             this.grdInformadoUsuario = new DataGridView();
             this.dcProdServDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             this.dcPorcent = new DataGridViewTextBoxColumn();
@@ -239,8 +239,8 @@ namespace PN.Telas
             this.grdInformadoUsuario.TabIndex = 6;
             this.grdInformadoUsuario.CellEndEdit += new DataGridViewCellEventHandler(this.grdInformadoUsuario_CellEndEdit);
             this.dcProdServDataGridViewTextBoxColumn.DataPropertyName = "dcProdServ";
-            style1.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.dcProdServDataGridViewTextBoxColumn.DefaultCellStyle = style1;
+            dataGridViewCellStyle1.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.dcProdServDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle1;
             this.dcProdServDataGridViewTextBoxColumn.HeaderText = "Informado pelo usuário";
             this.dcProdServDataGridViewTextBoxColumn.Name = "dcProdServDataGridViewTextBoxColumn";
             this.dcProdServDataGridViewTextBoxColumn.ReadOnly = true;
@@ -290,36 +290,36 @@ namespace PN.Telas
             this.dataGridView1.Size = new Size(0x2b1, 0xd1);
             this.dataGridView1.TabIndex = 7;
             this.dcProdServDataGridViewTextBoxColumn1.DataPropertyName = "dcProdServ";
-            style2.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.dcProdServDataGridViewTextBoxColumn1.DefaultCellStyle = style2;
+            dataGridViewCellStyle2.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.dcProdServDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle2;
             this.dcProdServDataGridViewTextBoxColumn1.HeaderText = "Prod./Serv.";
             this.dcProdServDataGridViewTextBoxColumn1.Name = "dcProdServDataGridViewTextBoxColumn1";
             this.dcProdServDataGridViewTextBoxColumn1.ReadOnly = true;
             this.dcProdServDataGridViewTextBoxColumn1.Width = 0xa5;
             this.dcPrecoMinimoDataGridViewTextBoxColumn.DataPropertyName = "dcPrecoMinimo";
-            style3.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.dcPrecoMinimoDataGridViewTextBoxColumn.DefaultCellStyle = style3;
+            dataGridViewCellStyle3.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.dcPrecoMinimoDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle3;
             this.dcPrecoMinimoDataGridViewTextBoxColumn.HeaderText = "Preço Mínimo (*)";
             this.dcPrecoMinimoDataGridViewTextBoxColumn.Name = "dcPrecoMinimoDataGridViewTextBoxColumn";
             this.dcPrecoMinimoDataGridViewTextBoxColumn.ReadOnly = true;
             this.dcPrecoMinimoDataGridViewTextBoxColumn.Width = 110;
             this.dcPrecoCustoDataGridViewTextBoxColumn.DataPropertyName = "dcPrecoCusto";
-            style4.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.dcPrecoCustoDataGridViewTextBoxColumn.DefaultCellStyle = style4;
+            dataGridViewCellStyle4.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.dcPrecoCustoDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle4;
             this.dcPrecoCustoDataGridViewTextBoxColumn.HeaderText = "Preço de Custo";
             this.dcPrecoCustoDataGridViewTextBoxColumn.Name = "dcPrecoCustoDataGridViewTextBoxColumn";
             this.dcPrecoCustoDataGridViewTextBoxColumn.ReadOnly = true;
             this.dcPrecoCustoDataGridViewTextBoxColumn.Width = 110;
             this.dcMargemContribuicaoDataGridViewTextBoxColumn.DataPropertyName = "dcMargemContribuicao";
-            style5.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.dcMargemContribuicaoDataGridViewTextBoxColumn.DefaultCellStyle = style5;
+            dataGridViewCellStyle5.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.dcMargemContribuicaoDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle5;
             this.dcMargemContribuicaoDataGridViewTextBoxColumn.HeaderText = "Margem de Contribuição";
             this.dcMargemContribuicaoDataGridViewTextBoxColumn.Name = "dcMargemContribuicaoDataGridViewTextBoxColumn";
             this.dcMargemContribuicaoDataGridViewTextBoxColumn.ReadOnly = true;
             this.dcMargemContribuicaoDataGridViewTextBoxColumn.Width = 150;
             this.dcMarkUpDataGridViewTextBoxColumn.DataPropertyName = "dcMarkUp";
-            style6.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.dcMarkUpDataGridViewTextBoxColumn.DefaultCellStyle = style6;
+            dataGridViewCellStyle6.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.dcMarkUpDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle6;
             this.dcMarkUpDataGridViewTextBoxColumn.HeaderText = "Mark-Up";
             this.dcMarkUpDataGridViewTextBoxColumn.Name = "dcMarkUpDataGridViewTextBoxColumn";
             this.dcMarkUpDataGridViewTextBoxColumn.ReadOnly = true;
@@ -355,7 +355,7 @@ namespace PN.Telas
             this.chkMargemContribuicao.TabIndex = 14;
             this.chkMargemContribuicao.Text = "Margem de contribuição (**)";
             this.chkMargemContribuicao.UseVisualStyleBackColor = true;
-            this.chkMargemContribuicao.CheckedChanged += (sender, e) => this.tbxMargemContribuicao_KeyUp(sender, null);
+            this.chkMargemContribuicao.CheckedChanged += new EventHandler(this.chkMargemContribuicao_CheckedChanged);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x2c9, 0x1bf);
@@ -366,7 +366,7 @@ namespace PN.Telas
             base.Controls.Add(this.label1);
             base.Controls.Add(this.dataGridView1);
             base.Controls.Add(this.grdInformadoUsuario);
-            base.Icon = (Icon) manager1.GetObject("$this.Icon");
+            base.Icon = (Icon) resources.GetObject("$this.Icon");
             base.Name = "Indicadores";
             this.Text = "Indicadores";
             ((ISupportInitialize) this.grdInformadoUsuario).EndInit();
@@ -382,7 +382,7 @@ namespace PN.Telas
         /// Greys out and locks the % column while the margin option is checked, and unlocks it
         /// otherwise.
         /// </summary>
-        private void tbxMargemContribuicao_KeyUp(object sender, KeyEventArgs e)
+        private void chkMargemContribuicao_CheckedChanged(object sender, EventArgs e)
         {
             if (this.chkMargemContribuicao.Checked)
             {
