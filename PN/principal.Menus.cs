@@ -280,8 +280,8 @@ namespace PN
             {
                 // The scenario code is passed through as given: "P", "O" or "E" from the menu
                 // handlers below.
-                PN.Relatorios.fcMes frFluxoCaixaMsProvavel = new PN.Relatorios.fcMes(this, cenario);
-                frFluxoCaixaMsProvavel.ShowDialog(this);
+                PN.Relatorios.fcMes frFluxoCaixaMeses = new PN.Relatorios.fcMes(this, cenario);
+                frFluxoCaixaMeses.ShowDialog(this);
             }
         }
 
@@ -290,8 +290,8 @@ namespace PN
             antesSalvar();
             if (verificarAntesExportar())
             {
-                PN.Relatorios.fcAnos frFluxoCaixaMsProvavel = new PN.Relatorios.fcAnos(this, cenario);
-                frFluxoCaixaMsProvavel.ShowDialog(this);
+                PN.Relatorios.fcAnos frFluxoCaixaAnos = new PN.Relatorios.fcAnos(this, cenario);
+                frFluxoCaixaAnos.ShowDialog(this);
             }
         }
         #endregion

@@ -70,7 +70,7 @@ namespace PN.Arquivo
         public XGlobal DeSerializeNow()
         {
             XmlSerializer s = new XmlSerializer(typeof(XGlobal));
-            XGlobal xml = new XGlobal();
+            XGlobal plano;
 
             TextReader r = new StreamReader(this.filePath);
             XmlReaderSettings settings = new XmlReaderSettings();
@@ -80,23 +80,23 @@ namespace PN.Arquivo
             settings.XmlResolver = null;
             using (XmlReader reader = XmlReader.Create(r, settings))
             {
-                xml = (XGlobal)s.Deserialize(reader);
+                plano = (XGlobal)s.Deserialize(reader);
             }
 
             r.Close();
 
-            return xml;
+            return plano;
         }
 
         public void SerializeNow2(XGlobal aGlobal)
         {
             // FileMode.Create truncates an existing file; XGlobal must be marked serializable for
             // this to succeed.
-            Stream stream1 = File.Open(this.filePath, FileMode.Create);
+            Stream arquivo = File.Open(this.filePath, FileMode.Create);
             BinaryFormatter bFormatter = new BinaryFormatter();
 
-            bFormatter.Serialize(stream1, aGlobal);
-            stream1.Close();
+            bFormatter.Serialize(arquivo, aGlobal);
+            arquivo.Close();
         }
     }
 }

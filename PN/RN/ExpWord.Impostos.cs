@@ -34,8 +34,8 @@ namespace PN.RN
             // for each loan before they are read.
             int dataBase = 0;
             int carencia = 0;
-            int auxiliar = 0;
-            int auxiliar2 = 0;
+            int primeiraParcela = 0;
+            int quantidadeParcelas = 0;
             int indice = 0;
             int j = 0;
             #region Emprestimo Topo
@@ -60,12 +60,12 @@ namespace PN.RN
                     }
                     // The instalment count is not guarded, so a non-numeric value throws from
                     // Convert.ToInt16 and stops the whole report.
-                    auxiliar2 = Convert.ToInt16(this.global.financeiro.strEstrCapParcelas[i]);
+                    quantidadeParcelas = Convert.ToInt16(this.global.financeiro.strEstrCapParcelas[i]);
                     // The first instalment falls in the month after the grace period. Example:
                     // carencia 3 with dataBase 0 puts the first payment in month 4, and 10
                     // instalments fill months 4 to 13, the last one landing in slot 13.
-                    auxiliar = dataBase + carencia + 1;
-                    for (j = auxiliar; j < auxiliar + auxiliar2; j++)
+                    primeiraParcela = dataBase + carencia + 1;
+                    for (j = primeiraParcela; j < primeiraParcela + quantidadeParcelas; j++)
                     {
                         indice = getIndicePagamentoParcela(j);
                         pagamentoEmprestimo[indice] += valor;
@@ -86,9 +86,9 @@ namespace PN.RN
                     // instalments are pushed later in the schedule.
                     dataBase = formataDataEntrada(this.global.financeiro.strAmpEmpDataEntrada[i]);
                     carencia = Convert.ToInt16(this.global.financeiro.strAmpEmpCarencia[i]);
-                    auxiliar2 = Convert.ToInt16(this.global.financeiro.strAmpEmpParcelas[i]);
-                    auxiliar = dataBase + carencia + 1;
-                    for (j = auxiliar; j < auxiliar + auxiliar2; j++)
+                    quantidadeParcelas = Convert.ToInt16(this.global.financeiro.strAmpEmpParcelas[i]);
+                    primeiraParcela = dataBase + carencia + 1;
+                    for (j = primeiraParcela; j < primeiraParcela + quantidadeParcelas; j++)
                     {
                         indice = getIndicePagamentoParcela(j);
                         pagamentoEmprestimo[indice] += valor;

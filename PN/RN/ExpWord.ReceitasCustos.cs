@@ -50,7 +50,7 @@ namespace PN.RN
         {
             int cont1 = 0;
             double custoMedioUnitario = 0, totalAno = 0, totalAnoAVista = 0;
-            for (int ano = 3; ano <= 14; ano++)
+            for (int mes = 3; mes <= 14; mes++)
             {
                 for (int ct1 = 0; ct1 < numProdutosServicos; ct1++)
                 {
@@ -63,7 +63,7 @@ namespace PN.RN
                     }
                     // Unit cost × quantity sold that month × growth %. For example, 4 × 10 units ×
                     // 110 / 100 = 44.
-                    totalAnoAVista = totalAnoAVista + ((custoMedioUnitario * Formulas.TOdouble(getQuantidadeProduto(ct1, ano - 2))) * Formulas.TOdouble(evolucaoVendas[ct1])) / 100;
+                    totalAnoAVista = totalAnoAVista + ((custoMedioUnitario * Formulas.TOdouble(getQuantidadeProduto(ct1, mes - 2))) * Formulas.TOdouble(evolucaoVendas[ct1])) / 100;
                     custoMedioUnitario = 0;
                 }
                 totalAno = totalAno + totalAnoAVista;

@@ -254,7 +254,7 @@ namespace PN.RN
             double probProv = Formulas.TOdouble(global.parametros.strPremissasProbabilidadeProvavel);
             double probPes = Formulas.TOdouble(global.parametros.strPremissasProbabilidadePessimista);
             double probOti = Formulas.TOdouble(global.parametros.strPremissasProbabilidadeOtimista);
-            double mediaVPL = 0;
+            double media = 0;
             double desvioPadrao = 0;
 
             defineFonte(TipoFormatacao.Normal_14_Negrito);
@@ -276,42 +276,42 @@ namespace PN.RN
             tabelaC2Indicador[4, 1] = "Coeficiente de variação";
 
             // VPL
-            mediaVPL = Formulas.calcularMediaAC2(AVR2MediaVPL[0], AVR2MediaVPL[1], AVR2MediaVPL[2], probProv, probPes, probOti);
-            tabelaC2Indicador[2, 2] = Formulas.formatarNumero(mediaVPL);
-            desvioPadrao = Formulas.calcularDesvioPadrao(mediaVPL, AVR2MediaVPL[0], AVR2MediaVPL[1], AVR2MediaVPL[2], probProv, probPes, probOti);
+            media = Formulas.calcularMediaAC2(AVR2MediaVPL[0], AVR2MediaVPL[1], AVR2MediaVPL[2], probProv, probPes, probOti);
+            tabelaC2Indicador[2, 2] = Formulas.formatarNumero(media);
+            desvioPadrao = Formulas.calcularDesvioPadrao(media, AVR2MediaVPL[0], AVR2MediaVPL[1], AVR2MediaVPL[2], probProv, probPes, probOti);
             tabelaC2Indicador[3, 2] = Formulas.formatarNumero(desvioPadrao);
             // The coefficient of variation is the standard deviation divided by the mean, times
             // 100. A mean of 200 with a deviation of 50 gives 25%. A mean of zero makes the
             // division produce infinity or NaN.
-            tabelaC2Indicador[4, 2] = Formulas.formatarNumero((desvioPadrao / mediaVPL) * 100) + "%";
+            tabelaC2Indicador[4, 2] = Formulas.formatarNumero((desvioPadrao / media) * 100) + "%";
 
             // TIR
-            mediaVPL = Formulas.calcularMediaAC2(AVR2MediaTIR[0], AVR2MediaTIR[1], AVR2MediaTIR[2], probProv, probPes, probOti);
-            tabelaC2Indicador[2, 3] = Formulas.formatarNumero(mediaVPL) + "%";
-            desvioPadrao = Formulas.calcularDesvioPadrao(mediaVPL, AVR2MediaTIR[0], AVR2MediaTIR[1], AVR2MediaTIR[2], probProv, probPes, probOti);
+            media = Formulas.calcularMediaAC2(AVR2MediaTIR[0], AVR2MediaTIR[1], AVR2MediaTIR[2], probProv, probPes, probOti);
+            tabelaC2Indicador[2, 3] = Formulas.formatarNumero(media) + "%";
+            desvioPadrao = Formulas.calcularDesvioPadrao(media, AVR2MediaTIR[0], AVR2MediaTIR[1], AVR2MediaTIR[2], probProv, probPes, probOti);
             tabelaC2Indicador[3, 3] = Formulas.formatarNumero(desvioPadrao) + "%";
-            tabelaC2Indicador[4, 3] = Formulas.formatarNumero((desvioPadrao / mediaVPL) * 100) + "%";
+            tabelaC2Indicador[4, 3] = Formulas.formatarNumero((desvioPadrao / media) * 100) + "%";
 
             // TR
-            mediaVPL = Formulas.calcularMediaAC2(AVR2MediaTR[0], AVR2MediaTR[1], AVR2MediaTR[2], probProv, probPes, probOti);
-            tabelaC2Indicador[2, 4] = Formulas.formatarNumero(mediaVPL) + "%";
-            desvioPadrao = Formulas.calcularDesvioPadrao(mediaVPL, AVR2MediaTR[0], AVR2MediaTR[1], AVR2MediaTR[2], probProv, probPes, probOti);
+            media = Formulas.calcularMediaAC2(AVR2MediaTR[0], AVR2MediaTR[1], AVR2MediaTR[2], probProv, probPes, probOti);
+            tabelaC2Indicador[2, 4] = Formulas.formatarNumero(media) + "%";
+            desvioPadrao = Formulas.calcularDesvioPadrao(media, AVR2MediaTR[0], AVR2MediaTR[1], AVR2MediaTR[2], probProv, probPes, probOti);
             tabelaC2Indicador[3, 4] = Formulas.formatarNumero(desvioPadrao) + "%";
-            tabelaC2Indicador[4, 4] = Formulas.formatarNumero((desvioPadrao / mediaVPL) * 100) + "%";
+            tabelaC2Indicador[4, 4] = Formulas.formatarNumero((desvioPadrao / media) * 100) + "%";
 
             // PayBack
-            mediaVPL = Formulas.calcularMediaAC2(AVR2MediaPayBack[0], AVR2MediaPayBack[1], AVR2MediaPayBack[2], probProv, probPes, probOti);
-            tabelaC2Indicador[2, 5] = Formulas.formatarNumero(mediaVPL) + "mes(es)";
-            desvioPadrao = Formulas.calcularDesvioPadrao(mediaVPL, AVR2MediaPayBack[0], AVR2MediaPayBack[1], AVR2MediaPayBack[2], probProv, probPes, probOti);
+            media = Formulas.calcularMediaAC2(AVR2MediaPayBack[0], AVR2MediaPayBack[1], AVR2MediaPayBack[2], probProv, probPes, probOti);
+            tabelaC2Indicador[2, 5] = Formulas.formatarNumero(media) + "mes(es)";
+            desvioPadrao = Formulas.calcularDesvioPadrao(media, AVR2MediaPayBack[0], AVR2MediaPayBack[1], AVR2MediaPayBack[2], probProv, probPes, probOti);
             tabelaC2Indicador[3, 5] = Formulas.formatarNumero(desvioPadrao) + "mes(es)";
-            tabelaC2Indicador[4, 5] = Formulas.formatarNumero((desvioPadrao / mediaVPL) * 100) + "%";
+            tabelaC2Indicador[4, 5] = Formulas.formatarNumero((desvioPadrao / media) * 100) + "%";
 
             // Break Even
-            mediaVPL = Formulas.calcularMediaAC2(AVR2MediaBreakEven[0], AVR2MediaBreakEven[1], AVR2MediaBreakEven[2], probProv, probPes, probOti);
-            tabelaC2Indicador[2, 6] = Formulas.formatarNumero(mediaVPL);
-            desvioPadrao = Formulas.calcularDesvioPadrao(mediaVPL, AVR2MediaBreakEven[0], AVR2MediaBreakEven[1], AVR2MediaBreakEven[2], probProv, probPes, probOti);
+            media = Formulas.calcularMediaAC2(AVR2MediaBreakEven[0], AVR2MediaBreakEven[1], AVR2MediaBreakEven[2], probProv, probPes, probOti);
+            tabelaC2Indicador[2, 6] = Formulas.formatarNumero(media);
+            desvioPadrao = Formulas.calcularDesvioPadrao(media, AVR2MediaBreakEven[0], AVR2MediaBreakEven[1], AVR2MediaBreakEven[2], probProv, probPes, probOti);
             tabelaC2Indicador[3, 6] = Formulas.formatarNumero(desvioPadrao);
-            tabelaC2Indicador[4, 6] = Formulas.formatarNumero((desvioPadrao / mediaVPL) * 100) + "%";
+            tabelaC2Indicador[4, 6] = Formulas.formatarNumero((desvioPadrao / media) * 100) + "%";
 
             defineFonte(TipoFormatacao.Tabela);
             Microsoft.Office.Interop.Word.Table tabela = oWordApp.Selection.Tables.Add(oWordApp.Selection.Range, 4, 6, ref missing, ref missing);

@@ -14,11 +14,11 @@ namespace UTL.Funcao
         {
             if (table.Rows.Count > 0)
             {
-                int num = table.Rows.Count;
+                int quantidadeLinhas = table.Rows.Count;
 
-                string[] valores = new string[num];
+                string[] valores = new string[quantidadeLinhas];
 
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < quantidadeLinhas; i++)
                 {
                     valores[i] = table.Rows[i][nomeColuna].ToString();
                 }

@@ -65,15 +65,14 @@ namespace WFCL.Anexo
         /// </summary>
         public void ExtraiIconeAssociado(string nomeArquivo, ref ListView lv, ref Button btExcluirP, ref Button btExibirP)
         {
-            IconeAssociado abrirVermelho = null;
-            abrirVermelho = icones.AddIcone(nomeArquivo);
+            IconeAssociado iconeAssociado = icones.AddIcone(nomeArquivo);
 
             lv.View = View.SmallIcon;
             lv.SmallImageList = icones.imagensPequenas;
 
-            ListViewItem TypePathvermelho = new ListViewItem(Path.GetFileName(nomeArquivo));
-            TypePathvermelho.ImageIndex = abrirVermelho.indiceIcone;
-            lv.Items.Add(TypePathvermelho);
+            ListViewItem itemArquivo = new ListViewItem(Path.GetFileName(nomeArquivo));
+            itemArquivo.ImageIndex = iconeAssociado.indiceIcone;
+            lv.Items.Add(itemArquivo);
 
             btExcluirP.Visible = true;
             btExibirP.Visible = true;

@@ -61,10 +61,10 @@ namespace WFCL.Principal.PlanoMarketing {
 
                 for (int i = 0; i < arrayCompetidores.Length; i++) {
                     // criando uma nova linha no dataset
-                    DataRow tableN = this.planoMarketing.Tables["NomeCompetidores"].NewRow();
+                    DataRow linha = this.planoMarketing.Tables["NomeCompetidores"].NewRow();
                     // preenchendo os valores na linha e no dataset
-                    tableN["Nome"] = arrayCompetidores[i];
-                    this.planoMarketing.Tables["NomeCompetidores"].Rows.Add(tableN);
+                    linha["Nome"] = arrayCompetidores[i];
+                    this.planoMarketing.Tables["NomeCompetidores"].Rows.Add(linha);
                 }
             }
         }
@@ -75,9 +75,9 @@ namespace WFCL.Principal.PlanoMarketing {
                 this.planoMarketing.Tables["NomeIndicadores"].Clear();
 
                 for (int i = 0; i < arrayIndicadores.Length; i++) {
-                    DataRow tableN = this.planoMarketing.Tables["NomeIndicadores"].NewRow();
-                    tableN["Nome"] = arrayIndicadores[i];
-                    this.planoMarketing.Tables["NomeIndicadores"].Rows.Add(tableN);
+                    DataRow linha = this.planoMarketing.Tables["NomeIndicadores"].NewRow();
+                    linha["Nome"] = arrayIndicadores[i];
+                    this.planoMarketing.Tables["NomeIndicadores"].Rows.Add(linha);
                 }
             }
         }
