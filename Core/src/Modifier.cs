@@ -72,48 +72,48 @@ namespace Core {
 		/// </summary>
 		public string FormattedValue {
 			get {
-				var a = default(string);
+				string formatted = null;
 				switch (_displayUnit) {
 					case UnitsEnum.SimpleValue:
-						a = string.Format(CultureInfo.CurrentCulture, "{0}", Value);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0}", Value);
 						break;
 					case UnitsEnum.Percent:
 						// P0 multiplies by 100 and rounds to whole percent, for example 0.03
 						// becomes 3% and 0.035 becomes 4%.
-						a = string.Format(CultureInfo.CurrentCulture, "{0:P0}", Value);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0:P0}", Value);
 						break;
 					case UnitsEnum.Energy:
 						// Unit labels come from the localized resources and are appended after the
 						// raw value, separated by one space.
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_AP);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_AP);
 						break;
 					case UnitsEnum.Angle:
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_degree);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_degree);
 						break;
 					case UnitsEnum.Power:
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_hp);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_hp);
 						break;
 					case UnitsEnum.Mass:
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_kg);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_kg);
 						break;
 					case UnitsEnum.Distance:
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_meters);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_meters);
 						break;
 					case UnitsEnum.Speed:
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_speed);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_speed);
 						break;
 					case UnitsEnum.Time:
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_sec);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_sec);
 						break;
 					case UnitsEnum.Points:
-						a = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_points);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0} {1}", Value, Traduction.label_unit_points);
 						break;
 					// Units without a case print the bare value, the same as SimpleValue.
 					default:
-						a = string.Format(CultureInfo.CurrentCulture, "{0}", Value);
+						formatted = string.Format(CultureInfo.CurrentCulture, "{0}", Value);
 						break;
 				}
-				return a;
+				return formatted;
 			}
 		}
 

@@ -70,8 +70,8 @@ namespace Core.Features
             }
 
             // no bonus for modules
-            ModifiedValue = (object)(IsRounded ? (Math.Round((double)Value * (1 + cpuImplantBonus), 0, MidpointRounding.AwayFromZero)) :
-                                                 (Math.Round((double)Value * (1 + cpuImplantBonus), 2)));
+            ModifiedValue = IsRounded ? (Math.Round((double)Value * (1 + cpuImplantBonus), 0, MidpointRounding.AwayFromZero)) :
+                                                 (Math.Round((double)Value * (1 + cpuImplantBonus), 2));
         }
     }
 }

@@ -58,7 +58,7 @@ namespace Core.Features
             modifiedValue = robot.Modules.Aggregate(modifiedValue,
                 (current, modifier) => current* (1 + Math.Abs(modifier.Value)), FeatureTypesEnum.Intern, FeatureType, ModuleGroupsEnum.ArmorRepairers);
 
-            ModifiedValue = IsRounded ? (object)Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
+            ModifiedValue = IsRounded ? Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Core.Features
 #pragma warning disable
                 // Value is kept as a fraction and shown times 100: 0.15 displays as "15" plus the
                 // percent unit. A non-double value makes the unboxing cast throw.
-                return String.Format("{0} {1}", IsModified ? (double)(object)ModifiedValue * 100 : (double)(object)Value * 100, Unit);
+                return String.Format("{0} {1}", IsModified ? (double)ModifiedValue * 100 : (double)Value * 100, Unit);
 #pragma warning restore
             }
         }

@@ -52,7 +52,7 @@ namespace Core.Features
             result = robot.Modules.Aggregate(result, (current, mod) => current * (1 + Math.Abs(mod.Value)),
                                                FeatureTypesEnum.Percent, FeatureType, ModuleGroupsEnum.Weapon);
 
-            ModifiedValue = (object)(IsRounded ? Math.Round(result, 0, MidpointRounding.AwayFromZero) : Math.Round(result, 2));
+            ModifiedValue = IsRounded ? Math.Round(result, 0, MidpointRounding.AwayFromZero) : Math.Round(result, 2);
         }
     }
 }

@@ -64,7 +64,7 @@ namespace Core.Features
             // × 1.21 ≈ 1.53.
             var modifiedValue = (double) Value * (1 + (notATAmounts + bonusesAmounts))*(1 + taAmounts)* weaponDamageMultipliers;
 
-            ModifiedValue = IsRounded ? (object) Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
+            ModifiedValue = IsRounded ? Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Core.Features
 
             // Rounded features go to whole numbers, halves away from zero; others keep two
             // decimals.
-            ModifiedValue = (object)(IsRounded ? Math.Round(hitDispersion, 0, MidpointRounding.AwayFromZero) : Math.Round(hitDispersion, 2));
+            ModifiedValue = IsRounded ? Math.Round(hitDispersion, 0, MidpointRounding.AwayFromZero) : Math.Round(hitDispersion, 2);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Core.Features
 
             // Away-from-zero rounding turns 115.5 into 116; banker's rounding would give 116 too
             // but 114.5 into 114 instead of 115.
-            ModifiedValue = IsRounded ? (object) Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
+            ModifiedValue = IsRounded ? Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
         }
     }
 }

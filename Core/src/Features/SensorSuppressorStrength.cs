@@ -49,7 +49,7 @@ namespace Core.Features
             // both give base × 1.2.
             var modifiedValue = (double)Value * (1 + Math.Abs(robot.Modifiers.SumModifiersValues(agent.Extensions, FeatureTypesEnum.Intern, FeatureType)));
 
-            ModifiedValue = IsRounded ? (object) Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
+            ModifiedValue = IsRounded ? Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
         }
     }
 }

@@ -70,7 +70,7 @@ namespace Core.Features
 
             // Rounded features go to whole numbers, halves away from zero; others keep two
             // decimals.
-            ModifiedValue = (object)(IsRounded ? Math.Round(result, 0, MidpointRounding.AwayFromZero) : Math.Round(result, 2));
+            ModifiedValue = IsRounded ? Math.Round(result, 0, MidpointRounding.AwayFromZero) : Math.Round(result, 2);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Core.Features
             modifiedValue = robot.Modules.Aggregate(modifiedValue,
                 (current, modifier) => current * (1 + modifier.Value), FeatureTypesEnum.Intern, FeatureType, ModuleGroupsEnum.WeaponDamageMultiplier);
 
-            ModifiedValue = IsRounded ? (object)Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
+            ModifiedValue = IsRounded ? Math.Round(modifiedValue, 0, MidpointRounding.AwayFromZero) : Math.Round(modifiedValue, 2);
         }
     }
 }

@@ -57,8 +57,7 @@ namespace Core.Features
 			// Otherwise they are skipped.
 			foreach (var bmod in robot.Modifiers.Where(b => b.ModifiedFeatureType == FeatureTypesEnum.BaseValue && b.Feature == FeatureType))
 			{
-				var bmod1 = bmod;
-				var ext = agent.Extensions.Where(e => object.Equals(bmod1.Extension, e)).FirstOrDefault();
+				var ext = agent.Extensions.Where(e => object.Equals(bmod.Extension, e)).FirstOrDefault();
 				if(ext != null)
 				{
 					byExtensions += bmod.Value * ext.Level;
