@@ -27,7 +27,7 @@ namespace PN
                 {
                     // Only the first argument is passed to the form; any further arguments are
                     // ignored.
-                    parametro = Convert.ToString(args[0]);
+                    parametro = args[0];
                 }
                 Application.Run(new principal(parametro));
             }
@@ -530,15 +530,14 @@ namespace PN
             string[] impostos;
             if (simples)
             {
-                string[] impos = {
+                impostos = new string[] {
                                          "SIMPLES",
                                          "Outros"
                                      };
-                impostos = impos;
             }
             else
             {
-                string[] impos = {
+                impostos = new string[] {
                                          "IPI",
                                          "PIS",
                                          "COFINS",
@@ -546,7 +545,6 @@ namespace PN
                                          "ISS",
                                          "Outros"
                                      };
-                impostos = impos;
             }
 
             // The rows are rebuilt only when the count differs from the chosen regime's list: 2

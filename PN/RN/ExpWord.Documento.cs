@@ -1270,7 +1270,7 @@ namespace PN.RN
             {
                 // numProdutosServicos is a field, and the tax and revenue tables further down use
                 // it. If no products are configured, it keeps whatever value it already had.
-                numProdutosServicos = Convert.ToInt16(global.configuracao.strProdutosServiços.Length);
+                numProdutosServicos = global.configuracao.strProdutosServiços.Length;
 
                 string subTotalCV = "0";
                 int QCV = 0, i1 = 0;

@@ -68,7 +68,7 @@ namespace PN.RN
             this.globalCenarioCustoFixo = strCustoFixo;
             this.globalCenarioCustoVariavel = strCustoVariavel;
             // The count of products and services sizes every per-product array allocated below.
-            numProdutosServicos = Convert.ToInt16(this.global.configuracao.strProdutosServiços.Length);
+            numProdutosServicos = this.global.configuracao.strProdutosServiços.Length;
             // Convert.ToInt16 throws if the planning horizon is not an integer string or falls
             // outside the Int16 range.
             int intPlanejamento = Convert.ToInt16(this.global.configuracao.strPlanejamento);

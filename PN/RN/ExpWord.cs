@@ -82,7 +82,7 @@ namespace PN.RN
             object visible = false;
             object opencon = 0;
             object start = true;
-            var filename = (object)caminhoDoc;
+            object filename = caminhoDoc;
             Microsoft.Office.Interop.Word.Document oDoc = oWordApp.Documents.Add(ref missing, ref visible, ref opencon, ref start);
 
             oDoc.Activate();
@@ -126,7 +126,7 @@ namespace PN.RN
             object visible = false;
             object opencon = 0;
             object start = true;
-            var filename = (object)caminhoDoc;
+            object filename = caminhoDoc;
             Microsoft.Office.Interop.Word.Document oDoc = oWordApp.Documents.Add(ref templateName, ref visible, ref opencon, ref start);
 
             oDoc.Activate();

@@ -111,15 +111,13 @@ namespace UTL
         {
             try
             {
-                double val = valor;
-
-                if (val < 0)
+                if (valor < 0)
                 {
-                    val *= -1;
-                    return "(" + String.Format("{0:n2}", val) + ")";
+                    valor *= -1;
+                    return "(" + String.Format("{0:n2}", valor) + ")";
                 }
                 else
-                    return String.Format("{0:n2}", val);
+                    return String.Format("{0:n2}", valor);
             }
             catch
             {
@@ -349,10 +347,7 @@ namespace UTL
         public static double calcularMediaAC2(double valorProvavel, double valorPessimista, double valorOtimista,
             double cenarioProvavel, double cenarioPessimista, double cenarioOtimista)
         {
-            double retorno = 0;
-            retorno = (valorProvavel * cenarioProvavel / 100) + (valorPessimista * cenarioPessimista / 100) + (valorOtimista * cenarioOtimista / 100);
-
-            return retorno;
+            return (valorProvavel * cenarioProvavel / 100) + (valorPessimista * cenarioPessimista / 100) + (valorOtimista * cenarioOtimista / 100);
         }
 
         public static int calcularDesvioPadrao(double media, double valorProvavel, double valorPessimista, double valorOtimista,
