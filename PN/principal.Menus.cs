@@ -597,9 +597,9 @@ namespace PN
 				e.Control.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(somenteDouble_KeyPress);
 			}
 
-			// The integer filter applies only to columns 1 and 7, so it never runs together with
-			// the decimal filter.
-			if(((DataGridView)(sender)).CurrentCell.ColumnIndex == 1 || ((DataGridView)(sender)).CurrentCell.ColumnIndex == 7)	
+			// The integer filter applies to the whole-number columns 1, 2 and 7 (instalments, grace
+			// months, total term); on column 2 it runs with the decimal filter and refuses the comma.
+			if(((DataGridView)(sender)).CurrentCell.ColumnIndex == 1 || ((DataGridView)(sender)).CurrentCell.ColumnIndex == 2 || ((DataGridView)(sender)).CurrentCell.ColumnIndex == 7)	
 			{
 				e.Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(somenteInt_KeyPress);
 			}
