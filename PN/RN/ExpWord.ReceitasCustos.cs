@@ -400,6 +400,9 @@ namespace PN.RN
             {
                 statReceitaTotalAno0 = statReceitaTotalAno0 + totalProdutosTributosFaturamentoMes1_11[ct];
             }
+            // The deductions reduce the PIS/COFINS base only under Lucro Real, as in the months, and
+            // only when year 1 has sales to share them by.
+            bool deduzPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0;
 
 
             for (int ct = 0; ct < totalProdutosTributosFaturamentoMes1_11.Length; ct++)
@@ -421,7 +424,7 @@ namespace PN.RN
                     // Deductions 12 to 15 belong to years 2 to 5. Each one is apportioned by the
                     // product's revenue share: for example, a deduction of 1000 and a share of 250
                     // / 1000 gives 250.
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[12]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = deduzPIS_COFINS ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[12]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -442,7 +445,7 @@ namespace PN.RN
                     vendasMes_x_aliquotaSPC = preco * conta1;
                     vendasMes_x_CRE = vendasMes_x_aliquotaSPC * aliquotaSemPIS_COFINS;
 
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[13]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = deduzPIS_COFINS ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[13]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -462,7 +465,7 @@ namespace PN.RN
                     vendasMes_x_aliquotaSPC = preco * conta2;
                     vendasMes_x_CRE = vendasMes_x_aliquotaSPC * aliquotaSemPIS_COFINS;
 
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[14]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = deduzPIS_COFINS ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[14]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -480,7 +483,7 @@ namespace PN.RN
                     vendasMes_x_aliquotaSPC = preco * conta3;
                     vendasMes_x_CRE = vendasMes_x_aliquotaSPC * aliquotaSemPIS_COFINS;
 
-                    redutorBaseCalculoPIS_COFINS = principal.rdbRtLucroReal.Checked && statReceitaTotalAno0 != 0 ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[15]) * (preco / statReceitaTotalAno0) : 0;
+                    redutorBaseCalculoPIS_COFINS = deduzPIS_COFINS ? Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[15]) * (preco / statReceitaTotalAno0) : 0;
                     vendasMes_x_aliquotaCPC = (vendasMes_x_aliquotaSPC - redutorBaseCalculoPIS_COFINS) * aliquotaComPIS_COFINS;
 
                     valor_Q = vendasMes_x_CRE + vendasMes_x_aliquotaCPC;
@@ -505,8 +508,9 @@ namespace PN.RN
         private Double getRedutorBaseCalculoPIS_COFINS(int mes, Double quantidadeProdutoMes)
         {
             Double resultado = 0;
-            if (getQuantidadeVendasMes(mes + 1) != 0)
-                resultado = Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[mes]) / getQuantidadeVendasMes(mes + 1) * quantidadeProdutoMes;
+            Double quantidadeVendasMes = getQuantidadeVendasMes(mes + 1);
+            if (quantidadeVendasMes != 0)
+                resultado = Convert.ToDouble(global.financeiro.strTributoFaturamentoDeducao[mes]) / quantidadeVendasMes * quantidadeProdutoMes;
             return resultado;
         }
 

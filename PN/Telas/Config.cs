@@ -486,8 +486,7 @@ namespace PN.Telas
 
         private void btOk_Click(object sender, EventArgs e)
         {
-            Int16 intPlanejamentoInformado;
-            if (this.cbxPlanejamento.Text.Length > 0 && !Int16.TryParse(this.cbxPlanejamento.Text, out intPlanejamentoInformado))
+            if (this.cbxPlanejamento.Text.Length > 0 && !Int16.TryParse(this.cbxPlanejamento.Text, out _))
             {
                 MessageBox.Show("Informe um número válido de anos de planejamento.", "Aviso");
                 return;
