@@ -93,7 +93,8 @@ namespace Core
 
         /// <summary>
         /// Line format is "Module name, Ammunition name". The module name is compared untrimmed,
-        /// and an unknown ammunition name leaves Ammunitions null.
+        /// and an unknown ammunition name leaves Ammunitions null. The module is a clone of the
+        /// catalogue's, so each line fills a module of its own.
         /// </summary>
         private static IModule GetModule(string value, IRepository repository)
         {
@@ -110,6 +111,7 @@ namespace Core
             
             var module = repository.Modules
                 .Where(m => string.Equals(parts[0], m.Name, StringComparison.InvariantCultureIgnoreCase))
+                .Select(m => (IModule)m.Clone())
                 .FirstOrDefault();
 
             if (module == null)

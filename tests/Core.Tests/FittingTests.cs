@@ -45,6 +45,7 @@ namespace Core.Tests
                         Assert.Equal(fitting.Name, imported.Name);
                         Assert.Equal(fitting.Robot.Name, imported.Robot.Name);
                         Assert.NotSame(repository.Robots.Single(r => r.Name == fitting.Robot.Name), imported.Robot);
+                        Assert.All(imported.Robot.Modules, m => Assert.DoesNotContain(repository.Modules, r => ReferenceEquals(r, m)));
                         Assert.Equal(fitting.Robot.Slots.Select(s => s.FittedModule?.GetType()),
                                      imported.Robot.Slots.Select(s => s.FittedModule?.GetType()));
                     }

@@ -99,6 +99,11 @@ namespace Core.Tests
             Assert.Equal(1000d, armor.Value);
             Assert.Equal(1200d, armor.ModifiedValue);
             Assert.Equal("1200 hp", armor.FormattedValue);
+
+            // A weapon's CPU usage falls by the same extension's 1% per level: 20 × 0.96.
+            var cpu = new Features.WeaponCpuUsage<double>(20);
+            cpu.SetModifiedValue(agent, robot);
+            Assert.Equal(19.2d, cpu.ModifiedValue);
         }
 
         [Fact]

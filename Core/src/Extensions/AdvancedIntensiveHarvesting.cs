@@ -13,9 +13,9 @@ namespace Core.Extensions
         public AdvancedIntensiveHarvesting()
             : base(Traduction.extensions_advanced_intensive_harvesting, ExtensionGroupsEnum.Technology, 4, 0, new ExtensionCost(80000, 0), new ICondition<IExtension>[] { new ExtensionCondition<BasicIntensiveHarvesting>(4) })
         {
-            // The modifier targets MaximalHarvestingRange but displays as cycle time; −0.03 as a
-            // multiplicative coefficient means ×0.97 per level.
-            Modifiers = new[] {new Modifier(FeatureTypesEnum.Intern, FeaturesEnum.MaximalHarvestingRange, -0.03) { Unit = UnitsEnum.MultiplicativeCoefficient, DisplayName = "Harvester cycle time" }};
+            // The modifier targets the harvesting cycle time, as BasicIntensiveHarvesting's does;
+            // −0.03 as a multiplicative coefficient means ×0.97 per level.
+            Modifiers = new[] {new Modifier(FeatureTypesEnum.Intern, FeaturesEnum.HarvestingCycleTime, -0.03) { Unit = UnitsEnum.MultiplicativeCoefficient, DisplayName = "Harvester cycle time" }};
         }
 
         public override string Description

@@ -31,7 +31,7 @@ namespace Core.Features {
 
         public override FeaturesEnum FeatureType {
             get {
-                return FeaturesEnum.EnergyNeutralizerWeaponDispersion;
+                return FeaturesEnum.EnergyDrainerElectrostaticDispersion;
             }
         }
 

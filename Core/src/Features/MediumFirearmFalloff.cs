@@ -65,10 +65,10 @@ namespace Core.Features
             }
 
             // Bonus value
-            var quotiant1 = agent.Extensions.SumModifiersValues(FeatureTypesEnum.DamageModification, this.FeatureType);
+            var quotiant1 = agent.Extensions.SumModifiersValues(FeatureTypesEnum.Bonus, this.FeatureType);
 
             // Bonus
-            var quotiant2 = robot.Modifiers.SumModifiersValues(agent.Extensions, FeatureTypesEnum.DamageModification, this.FeatureType);
+            var quotiant2 = robot.Modifiers.SumModifiersValues(agent.Extensions, FeatureTypesEnum.Bonus, this.FeatureType);
 
             // Example: a base of 200 with bonuses of 0.03 and 0.02 gives 210. Without IsRounded,
             // the result is rounded to 2 decimals.

@@ -65,7 +65,7 @@ namespace Core.Features
             }
 
             // Bonus value
-            var quotiant = agent.Extensions.SumModifiersValues(FeatureTypesEnum.DamageModification, this.FeatureType);
+            var quotiant = agent.Extensions.SumModifiersValues(FeatureTypesEnum.PercentBonus, this.FeatureType);
 
             // Example: a base of 40 with a quotiant of 0.25 gives 50. A negative quotiant lowers
             // the usage.

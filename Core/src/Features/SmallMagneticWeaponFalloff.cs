@@ -77,10 +77,10 @@ namespace Core.Features
             }
 
             // Bonus value
-            var quotiant1 = agent.Extensions.SumModifiersValues(FeatureTypesEnum.DamageModification, this.FeatureType);
+            var quotiant1 = agent.Extensions.SumModifiersValues(FeatureTypesEnum.Bonus, this.FeatureType);
 
             // Bonus
-            var quotiant2 = robot.Modifiers.SumModifiersValues(agent.Extensions, FeatureTypesEnum.DamageModification, this.FeatureType);
+            var quotiant2 = robot.Modifiers.SumModifiersValues(agent.Extensions, FeatureTypesEnum.Bonus, this.FeatureType);
 
             // The agent bonus and the robot bonus add up before scaling. Example: a base of 100
             // with bonuses of 0.05 and 0.10 gives 115.

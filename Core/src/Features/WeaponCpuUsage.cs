@@ -65,7 +65,7 @@ namespace Core.Features
             }
 
             // Bonus value
-            var quotiant = agent.Extensions.SumModifiersValues(FeatureTypesEnum.DamageModification, this.FeatureType);
+            var quotiant = agent.Extensions.SumModifiersValues(FeatureTypesEnum.PercentBonus, this.FeatureType);
 
             // Example: a base of 20 with a quotiant of 0.1 gives 20 × 1.1 = 22. The robot's own
             // modifiers are not included here.

@@ -182,7 +182,7 @@ namespace Core.Contracts.Enums
         ElectronicWarfareStrength,
         EnergyDrainerCycleTime,
         EnergyDrainerDrainedEnergy,
-        EnergyNeutralizerWeaponDispersion,
+        EnergyDrainerElectrostaticDispersion,
         EnergyDrainerOptimal,
         EnergyInjectorsCycleTime,
         EnergyNeutralizerCycleTime,

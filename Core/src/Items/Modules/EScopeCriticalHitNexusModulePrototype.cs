@@ -15,9 +15,8 @@ namespace Core.Items.Modules
         /// <returns>The activation type of this module in combat.</returns>
         public override ModuleActivationTypesEnum ActivationType
         {
-            // Passive, like the other nexus modules here. Only this constant distinguishes
-            // activation, and no other member of this class reads it.
-            get { return ModuleActivationTypesEnum.Passive; }
+            // Active, like its regular variant EScopeCriticalHitNexusModule.
+            get { return ModuleActivationTypesEnum.ACTIVE; }
         }
 
         /// <summary>
