@@ -241,8 +241,8 @@ namespace Profit
         }
 
         /// <summary>
-        /// IsDirty is cleared while each fitting is exported, before the write is tried. A failed
-        /// write is only logged.
+        /// IsDirty is cleared once the file is written; a failed write is logged and leaves the
+        /// fittings dirty.
         /// </summary>
         internal static void Save(this IEnumerable<IFitting> fittings, string filename)
         {
@@ -252,13 +252,13 @@ namespace Profit
             foreach (var fitting in fittings)
             {
                 xml.Export(fitting, doc);
-                fitting.IsDirty = false;
             }
             doc.Append(@"</fittings>");
 
             try
             {
                 File.WriteAllText(filename, doc.ToString());
+                foreach (var fitting in fittings) fitting.IsDirty = false;
                 Trace.TraceInformation("All fittings sucessfully saved to {0}", Path.GetFullPath(filename));
             }
             catch (Exception ex)

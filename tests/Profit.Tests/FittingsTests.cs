@@ -57,6 +57,11 @@ namespace Profit.Tests
                     }
                     Assert.True(Repository.Fittings.Exists("SCOUT & \"co\""));
                     Assert.True(File.Exists(folder.File("fittings.xml")));
+
+                    // A write that fails (the folder itself given as the file) leaves the fitting dirty.
+                    fittings[0].IsDirty = true;
+                    new[] { fittings[0] }.Save(folder.Path);
+                    Assert.True(fittings[0].IsDirty);
                 }
                 finally
                 {
